@@ -1,0 +1,43 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Cadence_OrCAD_DSN
+{
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.81.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true)]
+    public class DesignCacheOffPageSymbolSymbolVectorCommentTextDefn
+    {
+        [XmlAttribute]
+        public long locX { get; set; }
+
+        [XmlAttribute]
+        public long locY { get; set; }
+
+        [XmlAttribute]
+        public string name { get; set; }
+
+        [XmlAttribute]
+        public long textJustification { get; set; }
+
+        [XmlIgnore]
+        public bool textJustificationSpecified { get; set; }
+
+        [XmlAttribute]
+        public long x1 { get; set; }
+
+        [XmlAttribute]
+        public long x2 { get; set; }
+
+        [XmlAttribute]
+        public long y1 { get; set; }
+
+        [XmlAttribute]
+        public long y2 { get; set; }
+    }
+}
