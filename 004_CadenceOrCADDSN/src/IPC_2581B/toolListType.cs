@@ -1,0 +1,29 @@
+using System.Xml.Serialization;
+
+namespace IPC_2581B
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [XmlType(Namespace="http://webstds.ipc.org/2581")]
+    public enum toolListType {
+        
+        /// <remarks/>
+        CARBIDE,
+        
+        /// <remarks/>
+        ROUTER,
+        
+        /// <remarks/>
+        LASER,
+        
+        /// <remarks/>
+        FLATNOSE,
+        
+        /// <remarks/>
+        EXTENSION,
+        
+        /// <remarks/>
+        V_CUTTER,
+    }
+}
