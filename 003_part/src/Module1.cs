@@ -59,11 +59,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Turns cva's result into a flag: 1 when cva returns 0, and 0 for any other value.
+    /// Turns IsEqual's result into a flag: 1 when IsEqual returns 0, and 0 for any other value.
     /// </summary>
     internal static unsafe int cvb(CMaxMinInfo* b, CMaxMinInfo* rhs)
     {
-        if (cva(b, rhs) == 0)
+        if (IsEqual(b, rhs) == 0)
         {
             return 1;
         }
@@ -74,19 +74,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Returns 1 only when cvh reports 0 for two distinct objects. Passing the same pointer twice
-    /// always returns 0 without calling cvh.
+    /// Returns 1 only when IsSame reports 0 for two distinct objects. Passing the same pointer twice
+    /// always returns 0 without calling IsSame.
     /// </summary>
     internal static unsafe int cvi(CMaxMinInfo* b, CMaxMinInfo* rhs)
     {
-        // Comparing the two addresses first means cvh is never asked to compare an object with
+        // Comparing the two addresses first means IsSame is never asked to compare an object with
         // itself.
         if ((nint)b == (nint)rhs)
         {
             return 0;
         }
 
-        if (cvh(b, rhs) == 0)
+        if (IsSame(b, rhs) == 0)
         {
             return 1;
         }
@@ -97,12 +97,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Passes the same delta three times, so cvm receives one equal amount for each of its three
+    /// Passes the same delta three times, so Inflate receives one equal amount for each of its three
     /// arguments.
     /// </summary>
     internal static unsafe void cvn(CMaxMinInfo* b, double* dDelta)
     {
-        cvm(b, dDelta, dDelta, dDelta);
+        Inflate(b, dDelta, dDelta, dDelta);
     }
 
     internal static unsafe void cvt(CMaxMinInfo* b)
@@ -961,8 +961,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Returns 0 at once when the argument is null. Otherwise it returns 1 after setting 2.3 and
-    /// true on m_xmlOrCAD through edy and dxo.
+    /// Returns 0 at once when the argument is null. Otherwise it stores the library in m_xmlOrCAD
+    /// and returns 1 after setting 2.3 and true on it through edy and dxo.
     /// </summary>
     internal static unsafe int dcd(CUPF2OrCADXML* b, Cadence_OrCAD_OLB.Lib xmlOrCAD)
     {
@@ -971,6 +971,7 @@ internal partial class Module1
             return 0;
         }
 
+        b->m_xmlOrCAD = xmlOrCAD;
         edy(b->m_xmlOrCAD, 2.3);
         dxo(b->m_xmlOrCAD, true);
         return 1;

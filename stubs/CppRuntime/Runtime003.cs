@@ -1,0 +1,118 @@
+// Stand-in for the C++ runtime pieces that converter part 003 names: the exception pointer with
+// its copy and destroy routines, the iterator and container bases of the standard library, the
+// fake allocator and proxy of containers without debug links, the output stream that a type
+// prints to, and the placement-new tag of namespace i.
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace std
+{
+    /// <summary>
+    /// A shared hold on a stored exception: _Exception is the GC handle of the exception and
+    /// _Refs the heap count of the exception pointers that share it. Both are null when empty.
+    /// </summary>
+    internal unsafe struct exception_ptr
+    {
+        internal int* _Refs;
+        internal IntPtr _Exception;
+    }
+
+    /// <summary>
+    /// An iterator's link to the container it walks.
+    /// </summary>
+    internal unsafe struct _Iterator_base12
+    {
+        internal void* _Mycont;
+    }
+
+    /// <summary>
+    /// The base of a container that keeps no iterator links.
+    /// </summary>
+    internal struct _Container_base0
+    {
+    }
+
+    /// <summary>
+    /// The allocator tag of a container that needs no proxy allocation.
+    /// </summary>
+    internal struct _Fake_allocator
+    {
+    }
+
+    /// <summary>
+    /// The proxy holder of a container that has no proxy.
+    /// </summary>
+    internal struct _Fake_proxy_ptr_impl
+    {
+    }
+
+    /// <summary>
+    /// An output stream: the writer its text goes to.
+    /// </summary>
+    internal struct gy
+    {
+        internal System.IO.TextWriter writer;
+    }
+}
+
+namespace i
+{
+    /// <summary>
+    /// Tag that picks the placement form of operator new.
+    /// </summary>
+    internal struct __clr_placement_new_t
+    {
+    }
+}
+
+internal partial class Module1
+{
+    /// <summary>
+    /// Makes *b share _Rhs's exception: _Rhs gains a holder, then b lets go of what it held.
+    /// </summary>
+    internal static unsafe void __ExceptionPtrCopy(std.exception_ptr* b, std.exception_ptr* _Rhs)
+    {
+        if (_Rhs->_Refs != null)
+        {
+            (*_Rhs->_Refs)++;
+        }
+        int* refs = _Rhs->_Refs;
+        IntPtr exception = _Rhs->_Exception;
+        __ExceptionPtrDestroy(b);
+        b->_Refs = refs;
+        b->_Exception = exception;
+    }
+
+    /// <summary>
+    /// Ends b's hold; the last holder frees the count and the exception's handle. b is empty after.
+    /// </summary>
+    internal static unsafe void __ExceptionPtrDestroy(std.exception_ptr* b)
+    {
+        if (b->_Refs != null && --(*b->_Refs) == 0)
+        {
+            GCHandle.FromIntPtr(b->_Exception).Free();
+            delete(b->_Refs);
+        }
+        b->_Refs = null;
+        b->_Exception = IntPtr.Zero;
+    }
+
+    /// <summary>
+    /// Stores exception in *b as its only holder (what make_exception_ptr does).
+    /// </summary>
+    internal static unsafe void MakeExceptionPtr(std.exception_ptr* b, Exception exception)
+    {
+        b->_Refs = (int*)@new(sizeof(int));
+        *b->_Refs = 1;
+        b->_Exception = GCHandle.ToIntPtr(GCHandle.Alloc(exception));
+    }
+
+    /// <summary>
+    /// Throws the exception that b holds (what rethrow_exception does).
+    /// </summary>
+    internal static unsafe void RethrowExceptionPtr(std.exception_ptr* b)
+    {
+        ExceptionDispatchInfo.Capture((Exception)GCHandle.FromIntPtr(b->_Exception).Target).Throw();
+    }
+}
