@@ -52,24 +52,6 @@ namespace XpeditionBinClass
         /// </summary>
         public bool ExcuteFunction()
         {
-            MGCPCB.Contours pcbContours = null;
-            MGCPCB.LayerObjects pcbLayers = null;
-            MGCPCB.Padstacks pcbPadstacks = null;
-            MGCPCB.Cells pcbCells = null;
-            MGCPCB.Nets pcbNets = null;
-            MGCPCB.Traces pcbTraces = null;
-            MGCPCB.Vias pcbVias = null;
-            MGCPCB.Teardrops pcbTearDrops = null;
-            MGCPCB.MountingHoles pcbMountHoles = null;
-            MGCPCB.FabricationLayerGfxs pcbFabObjs = null;
-            MGCPCB.FabricationLayerTexts pcbFabTexts = null;
-            MGCPCB.UserLayerGfxs pcbUserObjs = null;
-            MGCPCB.UserLayerTexts pcbUserTexts = null;
-            MGCPCB.ConductiveAreas pcbCondAreas = null;
-            MGCPCB.ConductorLayerTexts pcbCondTexts = null;
-            MGCPCB.Fiducials pcbFiducials = null;
-            MGCPCB.PlacementObstructs pcbObstructs = null;
-
             AddLog2DbgMsg("Xpedition I/F start");
 
             bool bRet;
@@ -88,410 +70,7 @@ namespace XpeditionBinClass
 
             if (bRet)
             {
-                MGCPCB.BoardOutline pcbBO;
-                MGCPCB.Parts pcbParts;
-                MGCPCB.PlaneShapes pcbPlanes;
-
-                int nContCount;
-                int nCellCount;
-                int nPartCount;
-                int nPadstackCount;
-                int nLayerCount;
-                int nNetCount;
-                int nTraceCount;
-                int nViaCount;
-                int nPlaneCount;
-                int nTearDropCount;
-                int nMountHoleCount;
-                int nFabObjCount;
-                int nFabTextCount;
-                int nUserObjCount;
-                int nUserTextCount;
-                int nCondAreaCount;
-                int nCondTextCount;
-                int nFiducialCount;
-                int nObstructCount;
-                Dictionary<string, Dictionary<int, bool>> dicNetPlanes;
-
-                // Maps the document's current unit to a short tag. Every length below is read in
-                // epcbUnitCurrent, so the tag describes all the exported numbers. For any other
-                // unit, sUnit keeps its previous value.
-                EPcbUnit eUnit = ExpeditionPcbDoc.CurrentUnit;
-                if (eUnit == MGCPCB.EPcbUnit.epcbUnitInch)
-                {
-                    sUnit = "IN";
-                }
-                else if (eUnit == MGCPCB.EPcbUnit.epcbUnitMils)
-                {
-                    sUnit = "MIL";
-                }
-                else if (eUnit == MGCPCB.EPcbUnit.epcbUnitMM)
-                {
-                    sUnit = "MM";
-                }
-                else if (eUnit == MGCPCB.EPcbUnit.epcbUnitUM)
-                {
-                    sUnit = "UM";
-                }
-
-                AddLog2DbgMsg("Xpedition Base Data Get start");
-
-                pcbBO        = ExpeditionPcbDoc.BoardOutline;
-                pcbContours  = ExpeditionPcbDoc.get_Contours(EPcbSelectionType.epcbSelectAll);
-                pcbLayers    = ExpeditionPcbDoc.get_LayerStack(true);
-                pcbPadstacks = ExpeditionPcbDoc.get_Padstacks("*");
-                pcbCells     = ExpeditionPcbDoc.get_Cells("*");
-                pcbParts     = ExpeditionPcbDoc.get_Parts("*");               
-                pcbNets      = ExpeditionPcbDoc.get_Nets(EPcbSelectionType.epcbSelectAll, true, "*");             
-                pcbTraces    = ExpeditionPcbDoc.get_Traces(EPcbSelectionType.epcbSelectAll, 0);                
-                pcbVias      = ExpeditionPcbDoc.get_Vias(EPcbSelectionType.epcbSelectAll);
-                pcbPlanes    = ExpeditionPcbDoc.get_PlaneShapes(EPcbSelectionType.epcbSelectAll, 0);
-                pcbTearDrops = ExpeditionPcbDoc.get_Teardrops(EPcbSelectionType.epcbSelectAll, 0);
-                pcbMountHoles = ExpeditionPcbDoc.get_MountingHoles(EPcbSelectionType.epcbSelectAll);
-                pcbFabObjs   = ExpeditionPcbDoc.get_FabricationLayerGfxs(EPcbFabricationType.epcbFabAll, EPcbSelectionType.epcbSelectAll, EPcbSide.epcbSideTopOrBottom, false);
-                pcbFabTexts  = ExpeditionPcbDoc.get_FabricationLayerTexts(EPcbFabricationType.epcbFabAll, EPcbSelectionType.epcbSelectAll, EPcbSide.epcbSideTopOrBottom, false);
-                pcbUserObjs  = ExpeditionPcbDoc.get_UserLayerGfxs(EPcbSelectionType.epcbSelectAll, "*", true);
-                pcbUserTexts = ExpeditionPcbDoc.get_UserLayerTexts(EPcbSelectionType.epcbSelectAll, "*", true);
-                pcbCondAreas = ExpeditionPcbDoc.get_ConductiveAreas(EPcbSelectionType.epcbSelectAll, 0);
-                pcbCondTexts = ExpeditionPcbDoc.get_ConductorLayerTexts(EPcbSelectionType.epcbSelectAll, 0, true);              
-                pcbFiducials = ExpeditionPcbDoc.get_Fiducials(EPcbSelectionType.epcbSelectAll);
-                pcbObstructs = ExpeditionPcbDoc.get_PlacementObstructs(EPcbSelectionType.epcbSelectAll, 0);
-
-                AddLog2DbgMsg("Xpedition Base Data Get end");
-
-                // Counts are captured once. Each output array has exactly this length, and each
-                // loop below iterates over it.
-                nContCount   = pcbContours.Count;
-                nCellCount   = pcbCells.Count;
-                nPartCount   = pcbParts.Count;
-                nPadstackCount = pcbPadstacks.Count;
-                nLayerCount  = pcbLayers.Count;
-                nNetCount    = pcbNets.Count;
-                nTraceCount  = pcbTraces.Count;
-                nViaCount    = pcbVias.Count;
-                nPlaneCount  = pcbPlanes.Count;
-                nTearDropCount = pcbTearDrops.Count;
-                nMountHoleCount = pcbMountHoles.Count;
-                nFabObjCount = pcbFabObjs.Count;
-                nFabTextCount = pcbFabTexts.Count;
-                nUserObjCount = pcbUserObjs.Count;
-                nUserTextCount = pcbUserTexts.Count;
-                nCondAreaCount = pcbCondAreas.Count;
-                nCondTextCount = pcbCondTexts.Count;
-                nFiducialCount = pcbFiducials.Count;
-                nObstructCount = pcbObstructs.Count;
-
-                AddLog2DbgMsg("Xpedition Base Data Count end");
-
-                // Caps every top-level Parallel.For at the processor count, with a floor of 1 so
-                // the option is always a valid degree of parallelism.
-                int nCoreCount = Environment.ProcessorCount;
-                if (nCoreCount < 1)
-                {
-                    nCoreCount = 1;
-                }
-
-                xpeData = new XpeditionBinData();
-                xpeData.BoardOutline = ConvertBoardOutline(ref pcbBO);
-
-                AddLog2DbgMsg("xpeData BoardOutline Data set end");
-
-                // Contours
-                xpeData.Contours = new Contour[nContCount];
-                System.Threading.Tasks.Parallel.For(0, nContCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        Contour dataContour;
-                        // Editor collections are 1-based, so item i+1 fills array slot i. Each
-                        // iteration writes only its own slot, which lets the iterations run in
-                        // parallel without locking.
-                        MGCPCB.Contour pcbContour = pcbContours.get_Item(i + 1);                           
-                        dataContour = ConvertContour(ref pcbContour);
-                        xpeData.Contours[i] = dataContour;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData Contour Data set end");
-
-                xpeData.Layerstack = new Layer[nLayerCount];
-                System.Threading.Tasks.Parallel.For(0, nLayerCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.LayerObject pcbLayerObject;
-                        Layer dataLayer;
-                        pcbLayerObject = pcbLayers.get_Item(i + 1);
-                        dataLayer = ConvertLayerObject(ref pcbLayerObject);
-                        xpeData.Layerstack[i] = dataLayer;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData Layer Data set end");
-
-                // Padstacks
-                xpeData.Padstacks = new Padstack[nPadstackCount];
-                System.Threading.Tasks.Parallel.For(0, nPadstackCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.Padstack pcbPadstack = pcbPadstacks.get_Item(i + 1);                        
-                        Padstack dataPadstack = ConvertPadstack(ref pcbPadstack);
-                        xpeData.Padstacks[i] = dataPadstack;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData Padstack Data set end");
-
-                // get Part Height
-                dicpartHeights = new Dictionary<string, double>();
-                for (int i = 1; i <= nPartCount; i++)
-                {
-                    MGCPCB.Part pcbPart = pcbParts.get_Item(i);
-                    if (pcbPart.Height[EPcbUnit.epcbUnitCurrent] > 0) { dicpartHeights[pcbPart.Name] = pcbPart.Height[EPcbUnit.epcbUnitCurrent]; }
-                    else { dicpartHeights[pcbPart.Name] = 0; }
-                }
-
-                xpeData.Cells = new Cell[nCellCount];
-                System.Threading.Tasks.Parallel.For(0, nCellCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.Cell pcbCell = pcbCells.get_Item(i + 1);
-                        Cell dataCell = ConvertCellData(ref pcbCell);
-                        xpeData.Cells[i] = dataCell;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData Cell Data set end");
-
-                xpeData.Nets = new Net[nNetCount];
-                System.Threading.Tasks.Parallel.For(0, nNetCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.Net pcbNet = pcbNets.get_Item(i + 1);                       
-                        Net dataNet = ConvertNet(ref pcbNet);
-                        xpeData.Nets[i] = dataNet;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData Net Data set end");
-
-                xpeData.Traces = new Trace[nTraceCount];
-                System.Threading.Tasks.Parallel.For(0, nTraceCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.Trace pcbTrace = pcbTraces.get_Item(i + 1);
-                        Trace dataTrace = ConvertTrace(ref pcbTrace);
-                        xpeData.Traces[i] = dataTrace;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData Trace Data set end");
-
-                xpeData.Vias = new Via[nViaCount];
-                System.Threading.Tasks.Parallel.For(0, nViaCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.Via pcbVia = pcbVias.get_Item(i + 1);
-                        Via dataVia = ConvertVia(ref pcbVia);
-                        xpeData.Vias[i] = dataVia;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData Via Data set end");
-
-                xpeData.Planes = new Plane[nPlaneCount];
-                dicNetPlanes = new Dictionary<string, Dictionary<int, bool>>();
-                for (int i = 0; i < nPlaneCount; i++)
-                {
-                    MGCPCB.PlaneShape pcbPlane = pcbPlanes.get_Item(i + 1);
-                    string sNetName = pcbPlane.Net.Name;
-                    int nLay = pcbPlane.Layer;
-                    // Planes owned by a component are left as empty placeholders here. Their
-                    // shapes are exported with the owning component in ConvertComponentData, so
-                    // converting them here too would duplicate them.
-                    if (pcbPlane.Component != null)
-                    {
-                        xpeData.Planes[i] = new Plane();
-                        xpeData.Planes[i].Geoms = new Geometry[0];
-                        xpeData.Planes[i].Area = new Geometry();
-                        xpeData.Planes[i].Area.Width = 0.0;
-                        xpeData.Planes[i].Area.Filled = false;
-                        xpeData.Planes[i].Area.LineStyle = 0;
-                        xpeData.Planes[i].Area.CutoutFlag = false;
-                        xpeData.Planes[i].Area.Points = new Point[0];
-                        xpeData.Planes[i].Legs = new Geometry[0];
-                    }
-                    else
-                    {
-                        // Only the first free-standing plane for each net and layer pair is
-                        // converted. Later planes on the same pair keep their slot as an empty
-                        // placeholder, so Planes stays index-aligned with the editor's plane
-                        // collection.
-                        if (dicNetPlanes.ContainsKey(sNetName))
-                        {
-                            if (dicNetPlanes[sNetName].ContainsKey(nLay))
-                            {
-                                xpeData.Planes[i] = new Plane();
-                                xpeData.Planes[i].Geoms = new Geometry[0];
-                                xpeData.Planes[i].Area = new Geometry();
-                                xpeData.Planes[i].Area.Width = 0.0;
-                                xpeData.Planes[i].Area.Filled = false;
-                                xpeData.Planes[i].Area.LineStyle = 0;
-                                xpeData.Planes[i].Area.CutoutFlag = false;
-                                xpeData.Planes[i].Area.Points = new Point[0];
-                                xpeData.Planes[i].Legs = new Geometry[0];
-                                continue;
-                            }
-                        }
-                        else
-                        {
-                            if (sNetName != "") { dicNetPlanes[sNetName] = new Dictionary<int, bool>(); }
-                        }
-                        // Marks this net and layer pair as taken. Every later plane on the same
-                        // pair then becomes a placeholder through the branch above.
-                        dicNetPlanes[sNetName][nLay] = true;
-                        xpeData.Planes[i] = ConvertPlane(ref pcbPlane);
-                    }
-                }
-
-                AddLog2DbgMsg("xpeData Plane Data set end");
-
-                xpeData.TearDrops = new TearDrop[nTearDropCount];
-                System.Threading.Tasks.Parallel.For(0, nTearDropCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.Teardrop pcbTeardrop = pcbTearDrops.get_Item(i + 1);
-                        TearDrop dataTeardrop = ConvertTearDrop(ref pcbTeardrop);
-                        xpeData.TearDrops[i] = dataTeardrop;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData TearDrop Data set end");
-
-                xpeData.MountHoles = new MountHole[nMountHoleCount];
-                System.Threading.Tasks.Parallel.For(0, nMountHoleCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.MountingHole pcbMounthole = pcbMountHoles.get_Item(i + 1);
-                        MountHole dataMounthole = ConvertMountHole(ref pcbMounthole);
-                        xpeData.MountHoles[i] = dataMounthole;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData MountHole Data set end");
-
-                xpeData.FabObjects = new FabLayObj[nFabObjCount];
-                System.Threading.Tasks.Parallel.For(0, nFabObjCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.FabricationLayerGfx pcbFabricationLayerGfx = pcbFabObjs.get_Item(i + 1);
-                        FabLayObj dataFabricationLayerGfx = ConvertFabricationLayerGfx(ref pcbFabricationLayerGfx, "");
-                        xpeData.FabObjects[i] = dataFabricationLayerGfx;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData FabObj Data set end");
-
-                xpeData.FabTexts = new FabLayText[nFabTextCount];
-                System.Threading.Tasks.Parallel.For(0, nFabTextCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.FabricationLayerText pcbFabricationLayerText = pcbFabTexts.get_Item(i + 1);
-                        FabLayText dataFabricationLayerText = ConvertFabricationLayerText(ref pcbFabricationLayerText, "");
-                        xpeData.FabTexts[i] = dataFabricationLayerText;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData FabObj Data set end");
-
-                xpeData.UserObjects = new UserObj[nUserObjCount];
-                System.Threading.Tasks.Parallel.For(0, nUserObjCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.UserLayerGfx pcbUserLayerGfx = pcbUserObjs.get_Item(i + 1);
-                        UserObj dataUserObj = ConvertUserObj(ref pcbUserLayerGfx);
-                        xpeData.UserObjects[i] = dataUserObj;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData UserObj Data set end");
-
-                xpeData.UserTexts = new UserText[nUserTextCount];
-                System.Threading.Tasks.Parallel.For(0, nUserTextCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.UserLayerText pcbUserLayerText = pcbUserTexts.get_Item(i + 1);
-                        UserText dataUserLayerText = ConvertUserText(ref pcbUserLayerText);
-                        xpeData.UserTexts[i] = dataUserLayerText;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData UserText Data set end");
-
-                xpeData.CondAreas = new CondArea[nCondAreaCount];
-                System.Threading.Tasks.Parallel.For(0, nCondAreaCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.ConductiveArea pcbConductiveArea = pcbCondAreas.get_Item(i + 1);
-                        // Conductive areas owned by a component are exported with that component.
-                        // Here they only keep their slot, with layer 0, an empty net name and a
-                        // pointless geometry.
-                        if (pcbConductiveArea.Component != null)
-                        {
-                            xpeData.CondAreas[i] = new CondArea();
-                            xpeData.CondAreas[i].Layer = 0;
-                            xpeData.CondAreas[i].NetName = "";
-                            xpeData.CondAreas[i].Geom = new Geometry();
-                            xpeData.CondAreas[i].Geom.Width = 0.0;
-                            xpeData.CondAreas[i].Geom.Filled = false;
-                            xpeData.CondAreas[i].Geom.LineStyle = 0;
-                            xpeData.CondAreas[i].Geom.CutoutFlag = false;
-                            xpeData.CondAreas[i].Geom.Points = new Point[0];
-                        }
-                        else
-                        {
-                            CondArea dataCondArea = ConvertCondArea(ref pcbConductiveArea);
-                            xpeData.CondAreas[i] = dataCondArea;
-                        }
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData TearDrop Data set end");
-
-                xpeData.CondTexts = new CondText[nCondTextCount];
-                System.Threading.Tasks.Parallel.For(0, nCondTextCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.ConductorLayerText pcbConductorLayerText = pcbCondTexts.get_Item(i + 1);
-                        CondText dataConductorLayerText = ConvertCondText(ref pcbConductorLayerText);
-                        xpeData.CondTexts[i] = dataConductorLayerText;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData ContText Data set end");
-
-                xpeData.FiducialMarks = new Pin[nFiducialCount];
-                System.Threading.Tasks.Parallel.For(0, nFiducialCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.Fiducial pcbFiducial = pcbFiducials.get_Item(i + 1);
-                        Pin dataFiducial = ConvertFiducial(ref pcbFiducial);
-                        xpeData.FiducialMarks[i] = dataFiducial;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData Fiducial Data set end");
-
-                xpeData.ObstructObjects = new PlacementObstruct[nObstructCount];
-                System.Threading.Tasks.Parallel.For(0, nObstructCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
-                i =>
-                    {
-                        MGCPCB.PlacementObstruct pcbObstructObj = pcbObstructs.get_Item(i + 1);
-                        PlacementObstruct dataObstructObj = ConvertObstructObj(ref pcbObstructObj);
-                        xpeData.ObstructObjects[i] = dataObstructObj;
-                    }
-                );
-
-                AddLog2DbgMsg("xpeData Obstruct Data set end");
-
+                ExcuteFunctionAfterCheck();
             }
 
             // Closes the editor only if this method opened it and the application object still
@@ -504,6 +83,436 @@ namespace XpeditionBinClass
             AddLog2DbgMsg("Xpedition I/F end");
 
             return bRet;
+        }
+
+        /// <summary>
+        /// The lines of ExcuteFunction behind its licence check: reads the open document into
+        /// xpeData.
+        /// </summary>
+        internal void ExcuteFunctionAfterCheck()
+        {
+            MGCPCB.Contours pcbContours = null;
+            MGCPCB.LayerObjects pcbLayers = null;
+            MGCPCB.Padstacks pcbPadstacks = null;
+            MGCPCB.Cells pcbCells = null;
+            MGCPCB.Nets pcbNets = null;
+            MGCPCB.Traces pcbTraces = null;
+            MGCPCB.Vias pcbVias = null;
+            MGCPCB.Teardrops pcbTearDrops = null;
+            MGCPCB.MountingHoles pcbMountHoles = null;
+            MGCPCB.FabricationLayerGfxs pcbFabObjs = null;
+            MGCPCB.FabricationLayerTexts pcbFabTexts = null;
+            MGCPCB.UserLayerGfxs pcbUserObjs = null;
+            MGCPCB.UserLayerTexts pcbUserTexts = null;
+            MGCPCB.ConductiveAreas pcbCondAreas = null;
+            MGCPCB.ConductorLayerTexts pcbCondTexts = null;
+            MGCPCB.Fiducials pcbFiducials = null;
+            MGCPCB.PlacementObstructs pcbObstructs = null;
+
+            MGCPCB.BoardOutline pcbBO;
+            MGCPCB.Parts pcbParts;
+            MGCPCB.PlaneShapes pcbPlanes;
+
+            int nContCount;
+            int nCellCount;
+            int nPartCount;
+            int nPadstackCount;
+            int nLayerCount;
+            int nNetCount;
+            int nTraceCount;
+            int nViaCount;
+            int nPlaneCount;
+            int nTearDropCount;
+            int nMountHoleCount;
+            int nFabObjCount;
+            int nFabTextCount;
+            int nUserObjCount;
+            int nUserTextCount;
+            int nCondAreaCount;
+            int nCondTextCount;
+            int nFiducialCount;
+            int nObstructCount;
+            Dictionary<string, Dictionary<int, bool>> dicNetPlanes;
+
+            // Maps the document's current unit to a short tag. Every length below is read in
+            // epcbUnitCurrent, so the tag describes all the exported numbers. For any other
+            // unit, sUnit keeps its previous value.
+            EPcbUnit eUnit = ExpeditionPcbDoc.CurrentUnit;
+            if (eUnit == MGCPCB.EPcbUnit.epcbUnitInch)
+            {
+                sUnit = "IN";
+            }
+            else if (eUnit == MGCPCB.EPcbUnit.epcbUnitMils)
+            {
+                sUnit = "MIL";
+            }
+            else if (eUnit == MGCPCB.EPcbUnit.epcbUnitMM)
+            {
+                sUnit = "MM";
+            }
+            else if (eUnit == MGCPCB.EPcbUnit.epcbUnitUM)
+            {
+                sUnit = "UM";
+            }
+
+            AddLog2DbgMsg("Xpedition Base Data Get start");
+
+            pcbBO        = ExpeditionPcbDoc.BoardOutline;
+            pcbContours  = ExpeditionPcbDoc.get_Contours(EPcbSelectionType.epcbSelectAll);
+            pcbLayers    = ExpeditionPcbDoc.get_LayerStack(true);
+            pcbPadstacks = ExpeditionPcbDoc.get_Padstacks("*");
+            pcbCells     = ExpeditionPcbDoc.get_Cells("*");
+            pcbParts     = ExpeditionPcbDoc.get_Parts("*");               
+            pcbNets      = ExpeditionPcbDoc.get_Nets(EPcbSelectionType.epcbSelectAll, true, "*");             
+            pcbTraces    = ExpeditionPcbDoc.get_Traces(EPcbSelectionType.epcbSelectAll, 0);                
+            pcbVias      = ExpeditionPcbDoc.get_Vias(EPcbSelectionType.epcbSelectAll);
+            pcbPlanes    = ExpeditionPcbDoc.get_PlaneShapes(EPcbSelectionType.epcbSelectAll, 0);
+            pcbTearDrops = ExpeditionPcbDoc.get_Teardrops(EPcbSelectionType.epcbSelectAll, 0);
+            pcbMountHoles = ExpeditionPcbDoc.get_MountingHoles(EPcbSelectionType.epcbSelectAll);
+            pcbFabObjs   = ExpeditionPcbDoc.get_FabricationLayerGfxs(EPcbFabricationType.epcbFabAll, EPcbSelectionType.epcbSelectAll, EPcbSide.epcbSideTopOrBottom, false);
+            pcbFabTexts  = ExpeditionPcbDoc.get_FabricationLayerTexts(EPcbFabricationType.epcbFabAll, EPcbSelectionType.epcbSelectAll, EPcbSide.epcbSideTopOrBottom, false);
+            pcbUserObjs  = ExpeditionPcbDoc.get_UserLayerGfxs(EPcbSelectionType.epcbSelectAll, "*", true);
+            pcbUserTexts = ExpeditionPcbDoc.get_UserLayerTexts(EPcbSelectionType.epcbSelectAll, "*", true);
+            pcbCondAreas = ExpeditionPcbDoc.get_ConductiveAreas(EPcbSelectionType.epcbSelectAll, 0);
+            pcbCondTexts = ExpeditionPcbDoc.get_ConductorLayerTexts(EPcbSelectionType.epcbSelectAll, 0, true);              
+            pcbFiducials = ExpeditionPcbDoc.get_Fiducials(EPcbSelectionType.epcbSelectAll);
+            pcbObstructs = ExpeditionPcbDoc.get_PlacementObstructs(EPcbSelectionType.epcbSelectAll, 0);
+
+            AddLog2DbgMsg("Xpedition Base Data Get end");
+
+            // Counts are captured once. Each output array has exactly this length, and each
+            // loop below iterates over it.
+            nContCount   = pcbContours.Count;
+            nCellCount   = pcbCells.Count;
+            nPartCount   = pcbParts.Count;
+            nPadstackCount = pcbPadstacks.Count;
+            nLayerCount  = pcbLayers.Count;
+            nNetCount    = pcbNets.Count;
+            nTraceCount  = pcbTraces.Count;
+            nViaCount    = pcbVias.Count;
+            nPlaneCount  = pcbPlanes.Count;
+            nTearDropCount = pcbTearDrops.Count;
+            nMountHoleCount = pcbMountHoles.Count;
+            nFabObjCount = pcbFabObjs.Count;
+            nFabTextCount = pcbFabTexts.Count;
+            nUserObjCount = pcbUserObjs.Count;
+            nUserTextCount = pcbUserTexts.Count;
+            nCondAreaCount = pcbCondAreas.Count;
+            nCondTextCount = pcbCondTexts.Count;
+            nFiducialCount = pcbFiducials.Count;
+            nObstructCount = pcbObstructs.Count;
+
+            AddLog2DbgMsg("Xpedition Base Data Count end");
+
+            // Caps every top-level Parallel.For at the processor count, with a floor of 1 so
+            // the option is always a valid degree of parallelism.
+            int nCoreCount = Environment.ProcessorCount;
+            if (nCoreCount < 1)
+            {
+                nCoreCount = 1;
+            }
+
+            xpeData = new XpeditionBinData();
+            xpeData.BoardOutline = ConvertBoardOutline(ref pcbBO);
+
+            AddLog2DbgMsg("xpeData BoardOutline Data set end");
+
+            // Contours
+            xpeData.Contours = new Contour[nContCount];
+            System.Threading.Tasks.Parallel.For(0, nContCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    Contour dataContour;
+                    // Editor collections are 1-based, so item i+1 fills array slot i. Each
+                    // iteration writes only its own slot, which lets the iterations run in
+                    // parallel without locking.
+                    MGCPCB.Contour pcbContour = pcbContours.get_Item(i + 1);                           
+                    dataContour = ConvertContour(ref pcbContour);
+                    xpeData.Contours[i] = dataContour;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData Contour Data set end");
+
+            xpeData.Layerstack = new Layer[nLayerCount];
+            System.Threading.Tasks.Parallel.For(0, nLayerCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.LayerObject pcbLayerObject;
+                    Layer dataLayer;
+                    pcbLayerObject = pcbLayers.get_Item(i + 1);
+                    dataLayer = ConvertLayerObject(ref pcbLayerObject);
+                    xpeData.Layerstack[i] = dataLayer;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData Layer Data set end");
+
+            // Padstacks
+            xpeData.Padstacks = new Padstack[nPadstackCount];
+            System.Threading.Tasks.Parallel.For(0, nPadstackCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.Padstack pcbPadstack = pcbPadstacks.get_Item(i + 1);                        
+                    Padstack dataPadstack = ConvertPadstack(ref pcbPadstack);
+                    xpeData.Padstacks[i] = dataPadstack;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData Padstack Data set end");
+
+            // get Part Height
+            dicpartHeights = new Dictionary<string, double>();
+            for (int i = 1; i <= nPartCount; i++)
+            {
+                MGCPCB.Part pcbPart = pcbParts.get_Item(i);
+                if (pcbPart.get_Height(EPcbUnit.epcbUnitCurrent) > 0) { dicpartHeights[pcbPart.Name] = pcbPart.get_Height(EPcbUnit.epcbUnitCurrent); }
+                else { dicpartHeights[pcbPart.Name] = 0; }
+            }
+
+            xpeData.Cells = new Cell[nCellCount];
+            System.Threading.Tasks.Parallel.For(0, nCellCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.Cell pcbCell = pcbCells.get_Item(i + 1);
+                    Cell dataCell = ConvertCellData(ref pcbCell);
+                    xpeData.Cells[i] = dataCell;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData Cell Data set end");
+
+            xpeData.Nets = new Net[nNetCount];
+            System.Threading.Tasks.Parallel.For(0, nNetCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.Net pcbNet = pcbNets.get_Item(i + 1);                       
+                    Net dataNet = ConvertNet(ref pcbNet);
+                    xpeData.Nets[i] = dataNet;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData Net Data set end");
+
+            xpeData.Traces = new Trace[nTraceCount];
+            System.Threading.Tasks.Parallel.For(0, nTraceCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.Trace pcbTrace = pcbTraces.get_Item(i + 1);
+                    Trace dataTrace = ConvertTrace(ref pcbTrace);
+                    xpeData.Traces[i] = dataTrace;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData Trace Data set end");
+
+            xpeData.Vias = new Via[nViaCount];
+            System.Threading.Tasks.Parallel.For(0, nViaCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.Via pcbVia = pcbVias.get_Item(i + 1);
+                    Via dataVia = ConvertVia(ref pcbVia);
+                    xpeData.Vias[i] = dataVia;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData Via Data set end");
+
+            xpeData.Planes = new Plane[nPlaneCount];
+            dicNetPlanes = new Dictionary<string, Dictionary<int, bool>>();
+            for (int i = 0; i < nPlaneCount; i++)
+            {
+                MGCPCB.PlaneShape pcbPlane = pcbPlanes.get_Item(i + 1);
+                string sNetName = pcbPlane.Net.Name;
+                int nLay = pcbPlane.Layer;
+                // Planes owned by a component are left as empty placeholders here. Their
+                // shapes are exported with the owning component in ConvertComponentData, so
+                // converting them here too would duplicate them.
+                if (pcbPlane.Component != null)
+                {
+                    xpeData.Planes[i] = new Plane();
+                    xpeData.Planes[i].Geoms = new Geometry[0];
+                    xpeData.Planes[i].Area = new Geometry();
+                    xpeData.Planes[i].Area.Width = 0.0;
+                    xpeData.Planes[i].Area.Filled = false;
+                    xpeData.Planes[i].Area.LineStyle = 0;
+                    xpeData.Planes[i].Area.CutoutFlag = false;
+                    xpeData.Planes[i].Area.Points = new Point[0];
+                    xpeData.Planes[i].Legs = new Geometry[0];
+                }
+                else
+                {
+                    // Only the first free-standing plane for each net and layer pair is
+                    // converted. Later planes on the same pair keep their slot as an empty
+                    // placeholder, so Planes stays index-aligned with the editor's plane
+                    // collection.
+                    if (dicNetPlanes.ContainsKey(sNetName))
+                    {
+                        if (dicNetPlanes[sNetName].ContainsKey(nLay))
+                        {
+                            xpeData.Planes[i] = new Plane();
+                            xpeData.Planes[i].Geoms = new Geometry[0];
+                            xpeData.Planes[i].Area = new Geometry();
+                            xpeData.Planes[i].Area.Width = 0.0;
+                            xpeData.Planes[i].Area.Filled = false;
+                            xpeData.Planes[i].Area.LineStyle = 0;
+                            xpeData.Planes[i].Area.CutoutFlag = false;
+                            xpeData.Planes[i].Area.Points = new Point[0];
+                            xpeData.Planes[i].Legs = new Geometry[0];
+                            continue;
+                        }
+                    }
+                    else
+                    {
+                        if (sNetName != "") { dicNetPlanes[sNetName] = new Dictionary<int, bool>(); }
+                    }
+                    // Marks this net and layer pair as taken. Every later plane on the same
+                    // pair then becomes a placeholder through the branch above. Planes without a
+                    // net name are never marked, so each of them is converted.
+                    if (sNetName != "") { dicNetPlanes[sNetName][nLay] = true; }
+                    xpeData.Planes[i] = ConvertPlane(ref pcbPlane);
+                }
+            }
+
+            AddLog2DbgMsg("xpeData Plane Data set end");
+
+            xpeData.TearDrops = new TearDrop[nTearDropCount];
+            System.Threading.Tasks.Parallel.For(0, nTearDropCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.Teardrop pcbTeardrop = pcbTearDrops.get_Item(i + 1);
+                    TearDrop dataTeardrop = ConvertTearDrop(ref pcbTeardrop);
+                    xpeData.TearDrops[i] = dataTeardrop;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData TearDrop Data set end");
+
+            xpeData.MountHoles = new MountHole[nMountHoleCount];
+            System.Threading.Tasks.Parallel.For(0, nMountHoleCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.MountingHole pcbMounthole = pcbMountHoles.get_Item(i + 1);
+                    MountHole dataMounthole = ConvertMountHole(ref pcbMounthole);
+                    xpeData.MountHoles[i] = dataMounthole;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData MountHole Data set end");
+
+            xpeData.FabObjects = new FabLayObj[nFabObjCount];
+            System.Threading.Tasks.Parallel.For(0, nFabObjCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.FabricationLayerGfx pcbFabricationLayerGfx = pcbFabObjs.get_Item(i + 1);
+                    FabLayObj dataFabricationLayerGfx = ConvertFabricationLayerGfx(ref pcbFabricationLayerGfx, "");
+                    xpeData.FabObjects[i] = dataFabricationLayerGfx;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData FabObj Data set end");
+
+            xpeData.FabTexts = new FabLayText[nFabTextCount];
+            System.Threading.Tasks.Parallel.For(0, nFabTextCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.FabricationLayerText pcbFabricationLayerText = pcbFabTexts.get_Item(i + 1);
+                    FabLayText dataFabricationLayerText = ConvertFabricationLayerText(ref pcbFabricationLayerText, "");
+                    xpeData.FabTexts[i] = dataFabricationLayerText;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData FabObj Data set end");
+
+            xpeData.UserObjects = new UserObj[nUserObjCount];
+            System.Threading.Tasks.Parallel.For(0, nUserObjCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.UserLayerGfx pcbUserLayerGfx = pcbUserObjs.get_Item(i + 1);
+                    UserObj dataUserObj = ConvertUserObj(ref pcbUserLayerGfx);
+                    xpeData.UserObjects[i] = dataUserObj;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData UserObj Data set end");
+
+            xpeData.UserTexts = new UserText[nUserTextCount];
+            System.Threading.Tasks.Parallel.For(0, nUserTextCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.UserLayerText pcbUserLayerText = pcbUserTexts.get_Item(i + 1);
+                    UserText dataUserLayerText = ConvertUserText(ref pcbUserLayerText);
+                    xpeData.UserTexts[i] = dataUserLayerText;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData UserText Data set end");
+
+            xpeData.CondAreas = new CondArea[nCondAreaCount];
+            System.Threading.Tasks.Parallel.For(0, nCondAreaCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.ConductiveArea pcbConductiveArea = pcbCondAreas.get_Item(i + 1);
+                    // Conductive areas owned by a component are exported with that component.
+                    // Here they only keep their slot, with layer 0, an empty net name and a
+                    // pointless geometry.
+                    if (pcbConductiveArea.Component != null)
+                    {
+                        xpeData.CondAreas[i] = new CondArea();
+                        xpeData.CondAreas[i].Layer = 0;
+                        xpeData.CondAreas[i].NetName = "";
+                        xpeData.CondAreas[i].Geom = new Geometry();
+                        xpeData.CondAreas[i].Geom.Width = 0.0;
+                        xpeData.CondAreas[i].Geom.Filled = false;
+                        xpeData.CondAreas[i].Geom.LineStyle = 0;
+                        xpeData.CondAreas[i].Geom.CutoutFlag = false;
+                        xpeData.CondAreas[i].Geom.Points = new Point[0];
+                    }
+                    else
+                    {
+                        CondArea dataCondArea = ConvertCondArea(ref pcbConductiveArea);
+                        xpeData.CondAreas[i] = dataCondArea;
+                    }
+                }
+            );
+
+            AddLog2DbgMsg("xpeData TearDrop Data set end");
+
+            xpeData.CondTexts = new CondText[nCondTextCount];
+            System.Threading.Tasks.Parallel.For(0, nCondTextCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.ConductorLayerText pcbConductorLayerText = pcbCondTexts.get_Item(i + 1);
+                    CondText dataConductorLayerText = ConvertCondText(ref pcbConductorLayerText);
+                    xpeData.CondTexts[i] = dataConductorLayerText;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData ContText Data set end");
+
+            xpeData.FiducialMarks = new Pin[nFiducialCount];
+            System.Threading.Tasks.Parallel.For(0, nFiducialCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.Fiducial pcbFiducial = pcbFiducials.get_Item(i + 1);
+                    Pin dataFiducial = ConvertFiducial(ref pcbFiducial);
+                    xpeData.FiducialMarks[i] = dataFiducial;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData Fiducial Data set end");
+
+            xpeData.ObstructObjects = new PlacementObstruct[nObstructCount];
+            System.Threading.Tasks.Parallel.For(0, nObstructCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
+            i =>
+                {
+                    MGCPCB.PlacementObstruct pcbObstructObj = pcbObstructs.get_Item(i + 1);
+                    PlacementObstruct dataObstructObj = ConvertObstructObj(ref pcbObstructObj);
+                    xpeData.ObstructObjects[i] = dataObstructObj;
+                }
+            );
+
+            AddLog2DbgMsg("xpeData Obstruct Data set end");
         }
 
         private BoardOutline ConvertBoardOutline(ref MGCPCB.BoardOutline _pcbBO)
@@ -541,7 +550,7 @@ namespace XpeditionBinClass
                 MGCPCB.LayerProperties _pcbLayerProperties = _pcbLayerObject.LayerProperties;
                 _newLayer.Index = _pcbLayerObject.ConductorLayer;
                 _newLayer.Name = _pcbLayerProperties.StackupLayerName;
-                _newLayer.Thickness = _pcbLayerProperties.get_Thickness(EPcbUnit.epcbUnitCurrent);
+                _newLayer.Thickness = _pcbLayerProperties[EPcbUnit.epcbUnitCurrent];
             }
             return _newLayer;
         }
@@ -549,8 +558,8 @@ namespace XpeditionBinClass
         private Padstack ConvertPadstack(ref MGCPCB.Padstack _pcbPadstack)
         {
             Padstack _newPadstack = new Padstack();
-            // Only the first pads collection of the padstack is exported.
-            MGCPCB.Pads _pcbPads = _pcbPadstack.Pads[0];
+            // Layer 0 asks for the pads of every layer.
+            MGCPCB.Pads _pcbPads = _pcbPadstack.get_Pads(0);
             MGCPCB.FabricationPads _pcbFabPads = _pcbPadstack.FabricationPads;
             bool _bSMD = _pcbPadstack.IsSMD();
 
@@ -623,7 +632,7 @@ namespace XpeditionBinClass
         {
             Hole _newHole = new Hole();
             _newHole.Plated = _pcbHole.Plated;
-            _newHole.DrillSize = _pcbHole.get_Diameter(EPcbUnit.epcbUnitCurrent);
+            _newHole.DrillSize = _pcbHole[EPcbUnit.epcbUnitCurrent];
             _newHole.dX = _pcbHole.get_PositionX(EPcbUnit.epcbUnitCurrent);
             _newHole.dY = _pcbHole.get_PositionY(EPcbUnit.epcbUnitCurrent);
             MGCPCB.Geometries _pcbGeometries = _pcbHole.Geometries;
@@ -635,7 +644,7 @@ namespace XpeditionBinClass
         {
             Pad _newPad = new Pad();
             _newPad.Layer = _pcbPad.Layer;
-            _newPad.Rotate = _pcbPad.get_Orientation(EPcbAngleUnit.epcbAngleUnitDegrees);
+            _newPad.Rotate = _pcbPad[EPcbAngleUnit.epcbAngleUnitDegrees];
             MGCPCB.Geometries _pcbGeometries = _pcbPad.Geometries;
             _newPad.Geoms = ConvertGeometries(ref _pcbGeometries, sPre + sToken);
             return _newPad;
@@ -665,7 +674,7 @@ namespace XpeditionBinClass
                 dataCell.Type = (int)_pcbCell.Celltype;
                 // Mount type and package group are read only for PCB cells. Other cell types keep
                 // the defaults.
-                if (dataCell.Type == (int)MGCPCB.EPcbCelltype.epcbCelltypePcb)
+                if (dataCell.Type == (int)MGCPCB.EPcbCelltype.epcbCelltypePackage)
                 {
                     dataCell.MountType = (int)_pcbCell.MountType;
                     dataCell.PkgGroup = _pcbCell.PackageGroupName;
@@ -729,7 +738,7 @@ namespace XpeditionBinClass
                     );
                 }
 
-                Pins _Pins = _pcbComponent.get_Pins("*");
+                Pins _Pins = _pcbComponent["*"];
                 dataComp.Pins = ConvertPins(ref _Pins, sPre + sToken);
 
                 MGCPCB.PlaneShapes _PlaneShapes = _pcbComponent.PlaneShapes;
@@ -787,7 +796,7 @@ namespace XpeditionBinClass
             Pin[] _newPins = new Pin[_Pins.Count];
             for (int ip = 1; ip <= _Pins.Count; ip++)
             {
-                MGCPCB.Pin _Pin = _Pins[ip];
+                MGCPCB.Pin _Pin = _Pins.get_Item(ip);
                 _newPins[ip - 1] = ConvertPin(ref _Pin, sPre + sToken);
             }
             return _newPins;
@@ -810,7 +819,7 @@ namespace XpeditionBinClass
         {
             Net dataNet = new Net();
 
-            MGCPCB.Pins netPins = _pcbNet.get_Pins(MGCPCB.EPcbSelectionType.epcbSelectAll);
+            MGCPCB.Pins netPins = _pcbNet[MGCPCB.EPcbSelectionType.epcbSelectAll];
             dataNet.Name = _pcbNet.Name;
 
             dataNet.CompPins = new CompPin[netPins.Count];
@@ -931,7 +940,7 @@ namespace XpeditionBinClass
         private MountHole ConvertMountHole(ref MGCPCB.MountingHole _pcbMounthole)
         {
             MountHole _newMounthole = new MountHole();
-            _newMounthole.OffsetX = _pcbMounthole.get_PositionX(EPcbUnit.epcbUnitCurrent);
+            _newMounthole.OffsetX = _pcbMounthole[EPcbUnit.epcbUnitCurrent];
             _newMounthole.OffsetY = _pcbMounthole.get_PositionY(EPcbUnit.epcbUnitCurrent);
             _newMounthole.Rotate = _pcbMounthole.get_Orientation(EPcbAngleUnit.epcbAngleUnitDegrees);
             MGCPCB.Padstack _pcbPadstack = _pcbMounthole.CurrentPadstack;
@@ -981,7 +990,7 @@ namespace XpeditionBinClass
         {
             CondText _newCondText = new CondText();
             _newCondText.Layer = _pcbCondText.Layer;
-            _newCondText.OffsetX = _pcbCondText.get_PositionX(EPcbUnit.epcbUnitCurrent);
+            _newCondText.OffsetX = _pcbCondText[EPcbUnit.epcbUnitCurrent];
             _newCondText.OffsetY = _pcbCondText.get_PositionY(EPcbUnit.epcbUnitCurrent);
             _newCondText.TextString = _pcbCondText.TextString;
             MGCPCB.Format _pcbFormat = _pcbCondText.Format;
@@ -1016,7 +1025,7 @@ namespace XpeditionBinClass
             FabLayObj[] _FabLayObjs = new FabLayObj[_FabricationLayerGfxs.Count];
             for (int ig = 1; ig <= _FabricationLayerGfxs.Count; ig++)
             {
-                MGCPCB.FabricationLayerGfx _FabricationLayerGfx = _FabricationLayerGfxs[ig];
+                MGCPCB.FabricationLayerGfx _FabricationLayerGfx = _FabricationLayerGfxs.get_Item(ig);
                 _FabLayObjs[ig - 1] = ConvertFabricationLayerGfx(ref _FabricationLayerGfx, sPre + sToken);
             }
             return _FabLayObjs;
@@ -1040,7 +1049,7 @@ namespace XpeditionBinClass
             FabLayText[] _FabLayTexts = new FabLayText[_FabricationLayerTexts.Count];
             for (int it = 1; it <= _FabricationLayerTexts.Count; it++)
             {
-                MGCPCB.FabricationLayerText _FabricationLayerText = _FabricationLayerTexts[it];
+                MGCPCB.FabricationLayerText _FabricationLayerText = _FabricationLayerTexts.get_Item(it);
                 _FabLayTexts[it - 1] = ConvertFabricationLayerText(ref _FabricationLayerText, sPre + sToken);
             }
             return _FabLayTexts;
@@ -1124,7 +1133,7 @@ namespace XpeditionBinClass
                 // ErrorMessage.
                 if (_pcbGeometry.IsClosed() || _pcbGeometry.IsArced() || _pcbGeometry.IsPath())
                 {
-                    dynamic _oPoints = _pcbGeometry.Points[EPcbUnit.epcbUnitCurrent];
+                    dynamic _oPoints = _pcbGeometry[EPcbUnit.epcbUnitCurrent];
                     object[,] _pcbPoints = _oPoints;
                     _newGeometry.Points = ConvertPointsArray(ref _pcbPoints, sPre);
                 }
@@ -1210,7 +1219,7 @@ namespace XpeditionBinClass
             _newForm.Height = _Form.get_Height(EPcbUnit.epcbUnitCurrent);
             _newForm.Mirror = _Form.Mirrored;
             _newForm.Rotate = _Form.get_Orientation(EPcbAngleUnit.epcbAngleUnitDegrees);
-            _newForm.PenWidth = _Form.get_PenWidth(EPcbUnit.epcbUnitCurrent);
+            _newForm.PenWidth = _Form[EPcbUnit.epcbUnitCurrent];
             _newForm.Bold = _Form.Bold;
             _newForm.Italic = _Form.Italic;
             _newForm.Underline = _Form.Underline;

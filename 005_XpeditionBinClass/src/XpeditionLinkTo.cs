@@ -259,32 +259,40 @@ namespace XpeditionBinClass
             // made is cleared before zooming.
             if (GetOpenedExpedition() == true)
             {
-                ExpeditionPcbDoc.UnSelectAll();
-                ExpeditionPcbDoc.UnHighlightAll();
-
-                // Unit codes are 2 mils, 3 inches, 4 mm and 5 µm. Any other code falls back to mm,
-                // so for example 0, 1 or 6 are read as millimetres.
-                EPcbUnit unitType = EPcbUnit.epcbUnitMM;        //2024.02.09 Added to read the unit type
-                if (nUnitType == 2)         //2=Mil, 3=Inch, 4=mm, 5=um
-                {
-                    unitType = EPcbUnit.epcbUnitMils;
-                }
-                else if (nUnitType == 3)
-                {
-                    unitType = EPcbUnit.epcbUnitInch;
-                }
-                else if (nUnitType == 4)
-                {
-                    unitType = EPcbUnit.epcbUnitMM;
-                }
-                else if (nUnitType == 5)
-                {
-                    unitType = EPcbUnit.epcbUnitUM;
-                }
-                // All four bounds are read in the one chosen unit. For example, (0, 0, 1000, 500)
-                // with code 2 shows a 1000 by 500 mil window.
-                ExpeditionPcbDoc.ActiveViewEx.SetExtents(dMinX, dMinY, dMaxX, dMaxY, unitType);   //2024.02.09 Based on the unit type to show the object
+                PcbZoomAreaAfterCheck(dMinX, dMinY, dMaxX, dMaxY, nUnitType);
             }
+        }
+
+        /// <summary>
+        /// The lines of PcbZoomArea behind its licence check, run on the open document.
+        /// </summary>
+        internal void PcbZoomAreaAfterCheck(double dMinX, double dMinY, double dMaxX, double dMaxY, int nUnitType)
+        {
+            ExpeditionPcbDoc.UnSelectAll();
+            ExpeditionPcbDoc.UnHighlightAll();
+
+            // Unit codes are 2 mils, 3 inches, 4 mm and 5 µm. Any other code falls back to mm,
+            // so for example 0, 1 or 6 are read as millimetres.
+            EPcbUnit unitType = EPcbUnit.epcbUnitMM;        //2024.02.09 Added to read the unit type
+            if (nUnitType == 2)         //2=Mil, 3=Inch, 4=mm, 5=um
+            {
+                unitType = EPcbUnit.epcbUnitMils;
+            }
+            else if (nUnitType == 3)
+            {
+                unitType = EPcbUnit.epcbUnitInch;
+            }
+            else if (nUnitType == 4)
+            {
+                unitType = EPcbUnit.epcbUnitMM;
+            }
+            else if (nUnitType == 5)
+            {
+                unitType = EPcbUnit.epcbUnitUM;
+            }
+            // All four bounds are read in the one chosen unit. For example, (0, 0, 1000, 500)
+            // with code 2 shows a 1000 by 500 mil window.
+            ExpeditionPcbDoc.ActiveViewEx.SetExtents(dMinX, dMinY, dMaxX, dMaxY, unitType);   //2024.02.09 Based on the unit type to show the object
         }
 
         /// <summary>
@@ -300,38 +308,46 @@ namespace XpeditionBinClass
             {
                 if (GetOpenedExpedition() == true)
                 {
-                    // The earlier selection and highlight are cleared, so only the listed
-                    // components stay marked.
-                    ExpeditionPcbDoc.UnSelectAll();
-                    ExpeditionPcbDoc.UnHighlightAll();
-
-                    List<int> arLayers = new List<int>();
-                    foreach (string strRefdes in arRefdes)
-                    {
-                        // A refdes that is not found is reported on the status bar as an error,
-                        // and the loop goes on with the other names.
-                        MGCPCB.Component comTemp = ExpeditionPcbDoc.FindComponent(strRefdes);
-                        if (comTemp != null)
-                        {
-                            comTemp.Highlighted = true;
-                            comTemp.Selected = true;
-                            // Each found component's layer is collected, and duplicates stay in
-                            // the list.
-                            arLayers.Add(comTemp.Layer);
-                        }
-                        else
-                        {
-                            ExpeditionPcbApp.Gui.StatusBarText("Could not locate component: " + strRefdes, EPcbStatusField.epcbStatusFieldError);
-                        }
-                    }
-                    int[] arr = arLayers.ToArray();
-                    // Conductor layers are switched only when at least one component was found.
-                    // The false argument is passed here, while net selection passes true.
-                    if (arr.Length > 0)
-                    {
-                        PcbConductorLayerOn(arr, false);
-                    }
+                    SelectComponentAfterCheck(arRefdes);
                 }
+            }
+        }
+
+        /// <summary>
+        /// The lines of SelectComponent behind its licence check, run on the open document.
+        /// </summary>
+        internal void SelectComponentAfterCheck(string[] arRefdes)
+        {
+            // The earlier selection and highlight are cleared, so only the listed
+            // components stay marked.
+            ExpeditionPcbDoc.UnSelectAll();
+            ExpeditionPcbDoc.UnHighlightAll();
+
+            List<int> arLayers = new List<int>();
+            foreach (string strRefdes in arRefdes)
+            {
+                // A refdes that is not found is reported on the status bar as an error,
+                // and the loop goes on with the other names.
+                MGCPCB.Component comTemp = ExpeditionPcbDoc.FindComponent(strRefdes);
+                if (comTemp != null)
+                {
+                    comTemp.Highlighted = true;
+                    comTemp.Selected = true;
+                    // Each found component's layer is collected, and duplicates stay in
+                    // the list.
+                    arLayers.Add(comTemp.Layer);
+                }
+                else
+                {
+                    ExpeditionPcbApp.Gui.StatusBarText("Could not locate component: " + strRefdes, EPcbStatusField.epcbStatusFieldError);
+                }
+            }
+            int[] arr = arLayers.ToArray();
+            // Conductor layers are switched only when at least one component was found.
+            // The false argument is passed here, while net selection passes true.
+            if (arr.Length > 0)
+            {
+                PcbConductorLayerOn(arr, false);
             }
         }
 
@@ -349,29 +365,37 @@ namespace XpeditionBinClass
             {
                 if (GetOpenedExpedition() == true)
                 {
-                    ExpeditionPcbDoc.UnSelectAll();
-                    ExpeditionPcbDoc.UnHighlightAll();
-
-                    foreach (string strNetName in arNetNames)
-                    {
-                        // A net name that is not found is reported on the status bar, and the
-                        // other nets are still highlighted and selected.
-                        MGCPCB.Net net = ExpeditionPcbDoc.FindNet(strNetName);
-                        if (net != null)
-                        {
-                            net.Highlighted = true;
-                            net.Selected = true;
-                        }
-                        else
-                        {
-                            ExpeditionPcbApp.Gui.StatusBarText("Could not find net: " + strNetName, EPcbStatusField.epcbStatusFieldError);
-                        }
-                    }
-                    // The caller's layer list is passed on unchecked, even when no net was found.
-                    // The true argument sets this call apart from the component path.
-                    PcbConductorLayerOn(arEnableLayers, true);
+                    SelectNetAfterCheck(arNetNames, arEnableLayers);
                 }
             }
+        }
+
+        /// <summary>
+        /// The lines of SelectNet behind its licence check, run on the open document.
+        /// </summary>
+        internal void SelectNetAfterCheck(string[] arNetNames, int[] arEnableLayers)
+        {
+            ExpeditionPcbDoc.UnSelectAll();
+            ExpeditionPcbDoc.UnHighlightAll();
+
+            foreach (string strNetName in arNetNames)
+            {
+                // A net name that is not found is reported on the status bar, and the
+                // other nets are still highlighted and selected.
+                MGCPCB.Net net = ExpeditionPcbDoc.FindNet(strNetName);
+                if (net != null)
+                {
+                    net.Highlighted = true;
+                    net.Selected = true;
+                }
+                else
+                {
+                    ExpeditionPcbApp.Gui.StatusBarText("Could not find net: " + strNetName, EPcbStatusField.epcbStatusFieldError);
+                }
+            }
+            // The caller's layer list is passed on unchecked, even when no net was found.
+            // The true argument sets this call apart from the component path.
+            PcbConductorLayerOn(arEnableLayers, true);
         }
     }
 }
