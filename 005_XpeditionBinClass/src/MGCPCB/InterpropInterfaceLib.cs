@@ -6,12 +6,11 @@ using System.Runtime.InteropServices;
 namespace MGCPCB
 {
     /// <summary>
-    /// The Guid and TypeIdentifier pair is how the runtime matches this embedded type to the one in
-    /// the tool's type library. Both strings must stay exactly as they are, or values no longer
-    /// match across assemblies.
+    /// The Guid is how the tool's type library names this type and must stay exactly as it is.
+    /// These types carry no TypeIdentifier: that marks a compiler-embedded copy, which other
+    /// assemblies could not use.
     /// </summary>
     [Guid("7DABAAE2-9407-11D2-89D1-0020184077E1")]
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbAngleUnit")]
     public enum EPcbAngleUnit
     {
         epcbAngleUnitDegrees,
@@ -19,7 +18,6 @@ namespace MGCPCB
     }
 
     [Guid("7DABAAE4-9407-11D2-89D1-0020184077E1")]
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbCelltype")]
     public enum EPcbCelltype
     {
         epcbCelltypeDrawing = 1,
@@ -34,7 +32,6 @@ namespace MGCPCB
         epcbCelltypeAll = -1,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbDRCMode")]
     [Guid("82CD5A8F-9407-11D2-89D1-0020184077E1")]
     public enum EPcbDRCMode
     {
@@ -55,7 +52,6 @@ namespace MGCPCB
         epcbDRCModifierGlossLocal = 134217728,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbDisplaySchemeType")]
     [Guid("AD9DC474-6C06-4B68-87DB-684719E0BE62")]
     public enum EPcbDisplaySchemeType
     {
@@ -65,7 +61,6 @@ namespace MGCPCB
         epcbUserSchemes,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbFabricationType")]
     [Guid("7DABAAEE-9407-11D2-89D1-0020184077E1")]
     public enum EPcbFabricationType
     {
@@ -89,7 +84,6 @@ namespace MGCPCB
         epcbFabAll = -1,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbGraphicsItemState")]
     [Guid("97660B15-B805-4DB1-B504-49A9FCEFC8DF")]
     public enum EPcbGraphicsItemState
     {
@@ -106,7 +100,6 @@ namespace MGCPCB
     }
 
     [Guid("7DABAB01-9407-11D2-89D1-0020184077E1")]
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbGraphicsLineType")]
     public enum EPcbGraphicsLineType
     {
         /// <summary>
@@ -124,7 +117,6 @@ namespace MGCPCB
         epcbGraphicsLineVeryLongLong = 11,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbHorizontalJustification")]
     [Guid("7DABAAFA-9407-11D2-89D1-0020184077E1")]
     public enum EPcbHorizontalJustification
     {
@@ -137,7 +129,6 @@ namespace MGCPCB
         epcbJustifyRight = 1,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbMountType")]
     [Guid("82CD5A8D-9407-11D2-89D1-0020184077E1")]
     public enum EPcbMountType
     {
@@ -146,7 +137,6 @@ namespace MGCPCB
         epcbMountTypeMixed = 3,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbPadstackMirrorType")]
     [Guid("7DABAAF9-9407-11D2-89D1-0020184077E1")]
     public enum EPcbPadstackMirrorType
     {
@@ -155,7 +145,6 @@ namespace MGCPCB
         epcbPadstackMirrorBottom,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbSide")]
     [Guid("7DABAAE9-9407-11D2-89D1-0020184077E1")]
     public enum EPcbSide
     {
@@ -170,7 +159,6 @@ namespace MGCPCB
         epcbSideOpposite = 514,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbStatusField")]
     [Guid("7DABAAF6-9407-11D2-89D1-0020184077E1")]
     public enum EPcbStatusField
     {
@@ -181,7 +169,6 @@ namespace MGCPCB
         epcbStatusFieldError = 4,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbTextType")]
     [Guid("7DABAAF2-9407-11D2-89D1-0020184077E1")]
     public enum EPcbTextType
     {
@@ -196,7 +183,6 @@ namespace MGCPCB
     }
 
     [Guid("7DABAAE1-9407-11D2-89D1-0020184077E1")]
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbUnit")]
     public enum EPcbUnit
     {
         /// <summary>
@@ -211,7 +197,6 @@ namespace MGCPCB
         epcbUnitUM,
     }
 
-    [TypeIdentifier("ededed00-d5f6-4b04-8fe7-ededededed00", "MGCPCB.EPcbVerticalJustification")]
     [Guid("7DABAAFB-9407-11D2-89D1-0020184077E1")]
     public enum EPcbVerticalJustification
     {
@@ -225,7 +210,6 @@ namespace MGCPCB
     /// the type library. Reordering, inserting or removing members shifts the calls made to later
     /// members.
     /// </summary>
-    [TypeIdentifier()]
     [Guid("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED32")]
     [DefaultMember("Name")]
     [ComImport()]
@@ -242,7 +226,6 @@ namespace MGCPCB
     }
 
     [Guid("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED05")]
-    [TypeIdentifier()]
     [ComImport()]
     public interface IMGCPCBComponent
     {
@@ -481,7 +464,6 @@ namespace MGCPCB
     /// COM interop does not carry base-interface vtable slots into a derived interface. Name is
     /// therefore declared again here and must stay in first position.
     /// </summary>
-    [TypeIdentifier()]
     [Guid("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED55")]
     [ComImport()]
     public interface IMGCPCBConductorLayerText : IMGCPCBBaseText
@@ -560,7 +542,6 @@ namespace MGCPCB
         }
     }
 
-    [TypeIdentifier()]
     [Guid("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED73")]
     [ComImport()]
     public interface IMGCPCBDisplayControl

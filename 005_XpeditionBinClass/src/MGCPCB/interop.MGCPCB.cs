@@ -13,7 +13,6 @@ namespace MGCPCB
     /// </summary>
     [ComImport()]
     [GuidAttribute("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED61")]
-    [TypeIdentifierAttribute()]
     public interface IMGCPCBFormat
     {
         /// <summary>
@@ -183,7 +182,6 @@ namespace MGCPCB
 
     [ComImport()]
     [GuidAttribute("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED60")]
-    [TypeIdentifier()]
     public interface IMGCPCBGeometry
     {
         
@@ -352,7 +350,6 @@ namespace MGCPCB
 
     [ComImport()]
     [GuidAttribute("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED5B")]
-    [TypeIdentifier()]
     public interface IMGCPCBGui
     {
         
@@ -391,7 +388,6 @@ namespace MGCPCB
 
     [ComImport()]
     [GuidAttribute("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED0F")]
-    [TypeIdentifier()]
     public interface IMGCPCBHole
     {
         /// <summary>
@@ -454,7 +450,6 @@ namespace MGCPCB
 
     [ComImport()]
     [GuidAttribute("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED97")]
-    [TypeIdentifier()]
     public interface IMGCPCBLayerProperties
     {
         /// <summary>
@@ -483,7 +478,6 @@ namespace MGCPCB
 
     [ComImport()]
     [GuidAttribute("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED26")]
-    [TypeIdentifier()]
     public interface IMGCPCBMountingHole : IMGCPCBPadstackObject
     {
         [DispId(0)]
@@ -563,7 +557,6 @@ namespace MGCPCB
 
     [ComImport()]
     [GuidAttribute("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED07")]
-    [TypeIdentifier()]
     public interface IMGCPCBNet
     {
         [DispId(0)]
@@ -630,7 +623,6 @@ namespace MGCPCB
 
     [ComImport()]
     [GuidAttribute("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED15")]
-    [TypeIdentifier()]
     public interface IMGCPCBPad
     {
         [DispId(0)]
