@@ -2,9 +2,11 @@ using System;
 using System.IO;
 using System.Xml.Serialization;
 using PEMA_2_4;
+using XpeditionBinClass;
 
 // A caller's short use of the libraries:
-//   pema IN OUT   reads a PEMA 2.4 file, sorts it and writes it.
+//   pema IN OUT         reads a PEMA 2.4 file, sorts it and writes it.
+//   xpedition DESIGN    reads a design through the Xpedition editor and prints the result.
 static class Program
 {
     static int Main(string[] args)
@@ -21,7 +23,16 @@ static class Program
                 serializer.Serialize(writer, pema);
             return 0;
         }
-        Console.Error.WriteLine("usage: pema IN OUT");
+        if (args.Length == 2 && args[0] == "xpedition")
+        {
+            var import = new XpeditionImport { DesignPath = args[1] };
+            bool ok = import.ExcuteFunction();
+            Console.WriteLine("result: " + ok);
+            Console.WriteLine("unit: " + import.GetUnit());
+            Console.WriteLine("ErrorMessage: " + import.ErrorMessage);
+            return ok ? 0 : 1;
+        }
+        Console.Error.WriteLine("usage: pema IN OUT | xpedition DESIGN");
         return 2;
     }
 }
