@@ -28,13 +28,21 @@ public unsafe class ConverterPart003Tests
         Assert.Equal(1u, Module1.cxy((Handle_Standard_Transient*)&second));
     }
 
+    // Stores an exception as its only holder, as make_exception_ptr does.
+    static void Store(std.exception_ptr* b, Exception exception)
+    {
+        b->_Refs = (int*)Module1.@new(sizeof(int));
+        *b->_Refs = 1;
+        b->_Exception = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(exception));
+    }
+
     [Fact]
     public void ExceptionPointerCopyKeepsTheExceptionAfterTheOriginalIsDestroyed()
     {
         var error = new InvalidOperationException("stored");
         std.exception_ptr original = default, copy = default, other = default;
-        Module1.MakeExceptionPtr(&original, error);
-        Module1.MakeExceptionPtr(&other, new Exception("other"));
+        Store(&original, error);
+        Store(&other, new Exception("other"));
         Module1.cup(&copy, &other);
 
         // Assigning over a pointer that held another exception lets go of that one.
@@ -44,9 +52,7 @@ public unsafe class ConverterPart003Tests
 
         Module1.cuo(&original);
         Assert.True(original._Refs == null);
-        Exception thrown = null;
-        try { Module1.RethrowExceptionPtr(&copy); } catch (Exception e) { thrown = e; }
-        Assert.Same(error, thrown);
+        Assert.Same(error, System.Runtime.InteropServices.GCHandle.FromIntPtr(copy._Exception).Target);
 
         Module1.cup(&copy, &copy);
         Assert.Equal(1, *copy._Refs);

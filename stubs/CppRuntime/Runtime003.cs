@@ -3,7 +3,6 @@
 // fake allocator and proxy of containers without debug links, the output stream that a type
 // prints to, and the placement-new tag of namespace i.
 using System;
-using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 
 namespace std
@@ -96,23 +95,5 @@ internal partial class Module1
         }
         b->_Refs = null;
         b->_Exception = IntPtr.Zero;
-    }
-
-    /// <summary>
-    /// Stores exception in *b as its only holder (what make_exception_ptr does).
-    /// </summary>
-    internal static unsafe void MakeExceptionPtr(std.exception_ptr* b, Exception exception)
-    {
-        b->_Refs = (int*)@new(sizeof(int));
-        *b->_Refs = 1;
-        b->_Exception = GCHandle.ToIntPtr(GCHandle.Alloc(exception));
-    }
-
-    /// <summary>
-    /// Throws the exception that b holds (what rethrow_exception does).
-    /// </summary>
-    internal static unsafe void RethrowExceptionPtr(std.exception_ptr* b)
-    {
-        ExceptionDispatchInfo.Capture((Exception)GCHandle.FromIntPtr(b->_Exception).Target).Throw();
     }
 }
