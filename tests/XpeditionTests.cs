@@ -165,19 +165,24 @@ public class XpeditionTests
     }
 
     [Fact]
-    public void PlanesKeepTheFirstOfEachNetAndLayerAndEveryUnnamedOne()
+    public void PlanesKeepTheFirstOfEachNetAndLayerAndEveryUnnamedOneWithTheirCutouts()
     {
         var design = Board(2);
         var vcc = new NetItem { Name = "VCC" };
         var none = new NetItem { Name = "" };
         var owner = new ComponentItem { Name = "U1" };
-        foreach (var (net, layer, component) in new[] { (vcc, 1, (ComponentItem)null), (vcc, 1, null), (vcc, 2, null), (none, 1, null), (none, 1, null), (vcc, 2, owner) })
-            design.Planes.Add(new PlaneItem { Net = net, Layer = layer, Component = component, Geometry = Shape.RectOf(0, 0, 5, 5) });
+        var hole = Shape.Path(true, 1, 1, 0, 2, 1, 0, 2, 2, 0);
+        hole.Cutout = true;
+        var area = Shape.RectOf(0, 0, 5, 5);
+        area.Cutouts = new GeometryList { hole };
+        foreach (var (net, layer, component) in new[] { (vcc, 1, (ComponentItem)null), (vcc, 1, null), (vcc, 2, null), (none, 1, null), (none, 1, null), (vcc, 2, owner), (null, 1, null) })
+            design.Planes.Add(new PlaneItem { Net = net, Layer = layer, Component = component, Geometry = area });
 
         var planes = Import(design, out _).Planes;
 
-        Assert.Equal(new[] { 5, 0, 5, 5, 5, 0 }, planes.Select(p => p.Area.Points.Length));
-        Assert.Equal(new[] { "VCC", null, "VCC", "", "", null }, planes.Select(p => p.NetName));
+        Assert.Equal(new[] { 5, 0, 5, 5, 5, 0, 5 }, planes.Select(p => p.Area.Points.Length));
+        Assert.Equal(new[] { "VCC", null, "VCC", "", "", null, "" }, planes.Select(p => p.NetName));
+        Assert.Equal(new[] { 1.0, 2, 2 }, planes[0].Area.Cutouts.Single().Points.Select(p => p.OffsetX)); // a cutout keeps its points
     }
 
     [Fact]

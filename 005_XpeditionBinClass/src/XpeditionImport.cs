@@ -17,6 +17,7 @@ namespace XpeditionBinClass
         private string sUnit;
         private XpeditionBinData xpeData;
         private Dictionary<string, double> dicpartHeights;
+        private readonly object oErrorLock = new object();
 
         public  XpeditionBinData GetData()
         {
@@ -323,7 +324,7 @@ namespace XpeditionBinClass
             for (int i = 0; i < nPlaneCount; i++)
             {
                 MGCPCB.PlaneShape pcbPlane = pcbPlanes.get_Item(i + 1);
-                string sNetName = pcbPlane.Net.Name;
+                string sNetName = (pcbPlane.Net != null) ? pcbPlane.Net.Name : "";
                 int nLay = pcbPlane.Layer;
                 // Planes owned by a component are left as empty placeholders here. Their
                 // shapes are exported with the owning component in ConvertComponentData, so
@@ -1127,10 +1128,11 @@ namespace XpeditionBinClass
                 _newGeometry.Points[4].OffsetY = _pcbGeometry.get_RectMinY(EPcbUnit.epcbUnitCurrent);
                 _newGeometry.Points[4].Radius = 0.0;
             }
-            else if (!_pcbGeometry.IsCutout())
+            else
             {
                 // Shapes that are not closed, arced or paths get no points and only add a note to
-                // ErrorMessage.
+                // ErrorMessage. The parallel conversions share ErrorMessage, so each note is
+                // appended under a lock.
                 if (_pcbGeometry.IsClosed() || _pcbGeometry.IsArced() || _pcbGeometry.IsPath())
                 {
                     dynamic _oPoints = _pcbGeometry[EPcbUnit.epcbUnitCurrent];
@@ -1139,11 +1141,17 @@ namespace XpeditionBinClass
                 }
                 else if (_pcbGeometry.IsValid())
                 {
-                    ErrorMessage += "\nAn object that requires further analysis.";
+                    lock (oErrorLock)
+                    {
+                        ErrorMessage += "\nAn object that requires further analysis.";
+                    }
                 }
                 else
                 {
-                    ErrorMessage += "\nThere is an Invalid Object at this location within Design.";
+                    lock (oErrorLock)
+                    {
+                        ErrorMessage += "\nThere is an Invalid Object at this location within Design.";
+                    }
                 }
             }
 
