@@ -88,7 +88,7 @@ namespace XpeditionBinClass
         {
             Boolean ret = false;
 
-            if (sDesignPath == "") return ret;
+            if (string.IsNullOrEmpty(sDesignPath)) return ret;
 
             try
             {
