@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
@@ -42,7 +41,6 @@ internal partial class Module1
 	{
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsValidIpc2581()
 	{
 		return true;

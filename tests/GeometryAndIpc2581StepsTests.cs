@@ -2,7 +2,7 @@ using System;
 using IPC_2581B;
 using Xunit;
 
-public unsafe class ConverterPart002Tests
+public unsafe class GeometryAndIpc2581StepsTests
 {
     static CRectD Rect(double x1, double y1, double x2, double y2) => new CRectD { x1 = x1, y1 = y1, x2 = x2, y2 = y2 };
 
