@@ -20,7 +20,7 @@ internal partial class Module1
     /// Builds the PEMA Board from the database: one Layer for each database layer, numbered from
     /// 1 in table order and named as in the database.
     /// </summary>
-    internal static unsafe PEMA_Layer_XML_1_1.BoardType isq(CPDB2PEMA_Layer* self, CPdb** pPdb)
+    internal static unsafe PEMA_Layer_XML_1_1.BoardType BuildPemaBoard(CPDB2PEMA_Layer* self, CPdb** pPdb)
     {
         CPdb* pdb = *pPdb;
         PEMA_Layer_XML_1_1.LayerType[] layers = new PEMA_Layer_XML_1_1.LayerType[pdb->nLayerCount];

@@ -11,7 +11,7 @@ internal partial class Module1
     /// The index of the database layer that holds fabrication layer nFabLayer on the reference
     /// side (bRefSide 1) or on the other side (0); -1 when the database has no such layer.
     /// </summary>
-    internal static unsafe int iwm(CXpedition2PDB* self, int bRefSide, int nFabLayer, CPdb* pPdb)
+    internal static unsafe int FindLayerIndex(CXpedition2PDB* self, int bRefSide, int nFabLayer, CPdb* pPdb)
     {
         if (pPdb == null)
         {
@@ -31,7 +31,7 @@ internal partial class Module1
     /// A new drawing object on layer nLayer with the geometry's width, fill and points; null when
     /// there is no geometry. The object and its points come from new and are freed with delete.
     /// </summary>
-    internal static unsafe CPDrawObj* ixp(CXpedition2PDB* self, XpeditionBinClass.Geometry pGeom, int nLayer, CPdb* pPdb)
+    internal static unsafe CPDrawObj* CreateDrawObj(CXpedition2PDB* self, XpeditionBinClass.Geometry pGeom, int nLayer, CPdb* pPdb)
     {
         if (pGeom == null)
         {

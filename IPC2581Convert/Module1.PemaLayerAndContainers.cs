@@ -115,11 +115,11 @@ internal partial class Module1
         return _Arg;
     }
     /// <summary>
-    /// Assigns through khl rather than a raw copy, so the string's own assignment rules apply.
+    /// Assigns through AssignString rather than a raw copy, so the string's own assignment rules apply.
     /// </summary>
     internal static unsafe void AssignStringValue(NativeStandardLayouts.oc* allocator, ATL.fr* _Ptr, ATL.fr* _Val)
     {
-        khl(_Ptr, _Val);
+        AssignString(_Ptr, _Val);
     }
     internal static unsafe uint* PassThroughUintPointerAlt(uint* _Arg)
     {
@@ -157,11 +157,11 @@ internal partial class Module1
     }
     /// <summary>
     /// Builds an iterator from the list head stored in the first 8 bytes of self, writing it into
-    /// result through irb.
+    /// result through MakeTreeIterator.
     /// </summary>
     internal static unsafe NativeStandardLayouts.mb* CreateIteratorFromGs(NativeStandardLayouts.gs* self, NativeStandardLayouts.it* result)
     {
-        return irb((NativeStandardLayouts.nd*)self, *(long*)self, result);
+        return MakeTreeIterator((NativeStandardLayouts.nd*)self, *(long*)self, result);
     }
     internal static unsafe NativeStandardLayouts.ye* InitYeFromStringPointer(NativeStandardLayouts.ye* self, ATL.fr* _Arg)
     {
@@ -174,7 +174,7 @@ internal partial class Module1
     }
     internal static unsafe NativeStandardLayouts.md* CreateIteratorFromGu(NativeStandardLayouts.gu* self, NativeStandardLayouts.ir* result)
     {
-        return ire((NativeStandardLayouts.nf*)self, *(long*)self, result);
+        return MakeTreeIterator((NativeStandardLayouts.nf*)self, *(long*)self, result);
     }
     internal static unsafe NativeStandardLayouts.yf* InitYfFromIntPointer(NativeStandardLayouts.yf* self, int* _Arg)
     {
@@ -243,16 +243,16 @@ internal partial class Module1
         *(int*)_Ptr = *(int*)_Val;
     }
     /// <summary>
-    /// Replaces the stored head pointer with the value hxo returns. Any iterator taken from the old
+    /// Replaces the stored head pointer with the value BuyHeadNode returns. Any iterator taken from the old
     /// value must not be used afterwards.
     /// </summary>
     internal static unsafe void ResetGsFromNd(NativeStandardLayouts.gs* self)
     {
-        *(long*)self = hxo((NativeStandardLayouts.nd*)self);
+        *(long*)self = BuyHeadNode((NativeStandardLayouts.nd*)self);
     }
     internal static unsafe void ResetGuFromNf(NativeStandardLayouts.gu* self)
     {
-        *(long*)self = hxj((NativeStandardLayouts.nf*)self);
+        *(long*)self = BuyHeadNode((NativeStandardLayouts.nf*)self);
     }
     internal static unsafe NativeStandardLayouts.wc* PassThroughWc(NativeStandardLayouts.wc* _Arg)
     {
@@ -332,7 +332,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ResetStringArray(CStringArray* self)
     {
-        kkg(self, 0L, -1L);
+        RemoveAt(self, 0L, -1L);
     }
     internal static double AbsoluteValue(double _Xx)
     {
@@ -347,12 +347,12 @@ internal partial class Module1
         return;
     }
     /// <summary>
-    /// True only when kqs reports a zero comparison result.
+    /// True only when CompareString reports a zero comparison result.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool StringEqualsCString(ATL.fr* str1, sbyte* psz2)
     {
-        return kqs(str1, psz2) == 0;
+        return CompareString(str1, psz2) == 0;
     }
     internal static unsafe ATL.IAtlStringMgr* GetStringManager()
     {
@@ -366,7 +366,7 @@ internal partial class Module1
     {
         return @new(nSize);
     }
-    internal static unsafe void* PlacementNewAc(ulong size, void* _Where, o.__clr_placement_new_t tag)
+    internal static unsafe void* PlacementNew(ulong size, void* _Where, o.__clr_placement_new_t tag)
     {
         return _Where;
     }
@@ -393,9 +393,9 @@ internal partial class Module1
             return null;
         }
         PEMA_Layer_XML_1_1.Pdb pdb = new PEMA_Layer_XML_1_1.Pdb();
-        // Board is filled from the native data by isq before the defaults are set. So the object
+        // Board is filled from the native data by BuildPemaBoard before the defaults are set. So the object
         // is fully populated when it is returned.
-        pdb.Board = isq(self, pPdb);
+        pdb.Board = BuildPemaBoard(self, pPdb);
         // Both default component heights are always set to zero here. This duplicates
         // CreateDefaultComponentHeight, so a change to the defaults has to be made in both places.
         PEMA_Layer_XML_1_1.DefaultComponentHeightType height = new PEMA_Layer_XML_1_1.DefaultComponentHeightType();
@@ -438,7 +438,7 @@ internal partial class Module1
     }
     internal static unsafe void ClearOdbList(NativeStandardLayouts.adp* self)
     {
-        itp(self);
+        TidyOdbVector(self);
     }
     internal static unsafe NativeStandardLayouts.adq* InitOdbIterator(NativeStandardLayouts.adq* self, ODB2PEMA_Layer* _Parg, NativeStandardLayouts._Container_base0* _Pvector)
     {
@@ -454,7 +454,7 @@ internal partial class Module1
         ulong buffer = (ulong)(*(long*)self);
         if (buffer != 0ul)
         {
-            itp(buffer);
+            TidyOdbVector(buffer);
         }
     }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -502,7 +502,7 @@ internal partial class Module1
     }
     /// <summary>
     /// Allocates raw storage for _Count ODB layer records of 24 bytes each; no constructors run.
-    /// Counts above the limit call gju before any multiplication, so the byte count cannot wrap.
+    /// Counts above the limit call ThrowLengthError before any multiplication, so the byte count cannot wrap.
     /// The limit times 24 is 18446744073709551600, which is the largest multiple of 24 that fits in
     /// a ulong.
     /// </summary>
@@ -510,14 +510,14 @@ internal partial class Module1
     {
         if (_Count > 768614336404564650ul)
         {
-            gju();
+            ThrowLengthError();
         }
         ulong byteCount = _Count * 24ul;
-        // Requests of 4096 bytes or more go through hvp and smaller ones through new. A zero count
+        // Requests of 4096 bytes or more go through AllocateBigBlock and smaller ones through new. A zero count
         // yields null rather than a zero-byte block. For example, 170 records is 4080 bytes and
-        // goes to new, while 171 records is 4104 bytes and goes to hvp. Memory must be released
+        // goes to new, while 171 records is 4104 bytes and goes to AllocateBigBlock. Memory must be released
         // through the path matching the size it was allocated with.
-        void* memory = byteCount >= 4096ul ? hvp(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (ODB2PEMA_Layer*)memory;
     }
     internal static unsafe NativeStandardLayouts.adw* PassThroughAdw(NativeStandardLayouts.adw* _Val)
@@ -538,12 +538,12 @@ internal partial class Module1
         return (ODB2PEMA_Layer*)_Result;
     }
     /// <summary>
-    /// Copies the ODB records in [_First, _Last) into raw storage at _Dest through iui, using this
+    /// Copies the ODB records in [_First, _Last) into raw storage at _Dest through UninitializedCopy, using this
     /// container as the allocator. _Dest must have room for the whole range.
     /// </summary>
     internal static unsafe ODB2PEMA_Layer* UninitializedCopyOdb(NativeStandardLayouts.adp* self, ODB2PEMA_Layer* _First, ODB2PEMA_Layer* _Last, ODB2PEMA_Layer* _Dest)
     {
-        return iui(_First, _Last, _Dest, (NativeStandardLayouts.adt*)self);
+        return UninitializedCopy(_First, _Last, _Dest, (NativeStandardLayouts.adt*)self);
     }
     /// <summary>
     /// Same overflow guard as AllocateOdbArray, but only the byte size is returned. For example, 10
@@ -553,7 +553,7 @@ internal partial class Module1
     {
         if (_Count > 768614336404564650ul)
         {
-            gju();
+            ThrowLengthError();
         }
         return _Count * 24ul;
     }
@@ -585,7 +585,7 @@ internal partial class Module1
     {
         return;
     }
-    internal static unsafe void* PlacementNewAc(ulong size, void* _Where, q.__clr_placement_new_t tag)
+    internal static unsafe void* PlacementNew(ulong size, void* _Where, q.__clr_placement_new_t tag)
     {
         return _Where;
     }
@@ -602,34 +602,34 @@ internal partial class Module1
         *(long*)self = 0L;
         return;
     }
-    internal static unsafe void* PlacementNewAc(ulong size, void* _Where, ac.__clr_placement_new_t tag)
+    internal static unsafe void* PlacementNew(ulong size, void* _Where, ac.__clr_placement_new_t tag)
     {
         return _Where;
     }
-    internal static unsafe void* PlacementNewAc(ulong size, void* _Where, v.__clr_placement_new_t tag)
+    internal static unsafe void* PlacementNew(ulong size, void* _Where, v.__clr_placement_new_t tag)
     {
         return _Where;
     }
     /// <summary>
-    /// Hands the same object to jcz under both its list and allocator views. The two casts refer to
+    /// Hands the same object to TidyTree under both its list and allocator views. The two casts refer to
     /// one address.
     /// </summary>
     internal static unsafe void DestroyAfrAgj(NativeStandardLayouts.aem* self)
     {
-        jcz((NativeStandardLayouts.afr*)self, (NativeStandardLayouts.agj*)self);
+        TidyTree((NativeStandardLayouts.afr*)self, (NativeStandardLayouts.agj*)self);
     }
     internal static unsafe void DestroyAggAgi(NativeStandardLayouts.aen* self)
     {
-        jcu((NativeStandardLayouts.agg*)self, (NativeStandardLayouts.agi*)self);
+        TidyTree((NativeStandardLayouts.agg*)self, (NativeStandardLayouts.agi*)self);
     }
     internal static unsafe void DestroyAgdAgf(NativeStandardLayouts.aeo* self)
     {
-        jcr((NativeStandardLayouts.agd*)self, (NativeStandardLayouts.agf*)self);
+        TidyTree((NativeStandardLayouts.agd*)self, (NativeStandardLayouts.agf*)self);
     }
     /// <summary>
     /// Builds one drawing object from a fabrication-layer record, placed on a layer chosen by board
-    /// side. Returns null when iwm reports no layer (a negative index); otherwise returns whatever
-    /// ixp builds from the record's geometry.
+    /// side. Returns null when FindLayerIndex reports no layer (a negative index); otherwise returns whatever
+    /// CreateDrawObj builds from the record's geometry.
     /// </summary>
     internal static unsafe CPDrawObj* BuildDrawObjForSide(CXpedition2PDB* self, XpeditionBinClass.FabLayObj pFabObjData, CPdb* pPdb, int bRefTop)
     {
@@ -648,28 +648,28 @@ internal partial class Module1
             // other than "Top", including null, is treated as not-top.
             sideMatches = (pFabObjData.Side == "Top" ? 1 : 0) == bRefTop ? 1 : 0;
         }
-        // The match flag goes to iwm as an int together with the fabrication layer name. A
+        // The match flag goes to FindLayerIndex as an int together with the fabrication layer name. A
         // negative result is the only "no layer" signal checked here.
-        int layerIndex = iwm(self, sideMatches, pFabObjData.FabLayer, pPdb);
-        // Checking before calling ixp keeps a negative index from ever reaching the geometry
+        int layerIndex = FindLayerIndex(self, sideMatches, pFabObjData.FabLayer, pPdb);
+        // Checking before calling CreateDrawObj keeps a negative index from ever reaching the geometry
         // builder.
         if (layerIndex < 0)
         {
             return null;
         }
-        return ixp(self, pFabObjData.Geom, layerIndex, pPdb);
+        return CreateDrawObj(self, pFabObjData.Geom, layerIndex, pPdb);
     }
     internal static unsafe void DestroyAfpAgb(NativeStandardLayouts.aep* self)
     {
-        jco((NativeStandardLayouts.afp*)self, (NativeStandardLayouts.agb*)self);
+        TidyTree((NativeStandardLayouts.afp*)self, (NativeStandardLayouts.agb*)self);
     }
     internal static unsafe void DestroyAfnAfy(NativeStandardLayouts.aer* self)
     {
-        jcm((NativeStandardLayouts.afn*)self, (NativeStandardLayouts.afy*)self);
+        TidyTree((NativeStandardLayouts.afn*)self, (NativeStandardLayouts.afy*)self);
     }
     internal static unsafe void DestroyAflAfw(NativeStandardLayouts.aet* self)
     {
-        jck((NativeStandardLayouts.afl*)self, (NativeStandardLayouts.afw*)self);
+        TidyTree((NativeStandardLayouts.afl*)self, (NativeStandardLayouts.afw*)self);
     }
     internal static unsafe NativeStandardLayouts.aev* GetAevEnd(NativeStandardLayouts.aeu* self)
     {
@@ -683,9 +683,9 @@ internal partial class Module1
     {
         return *(long*)self != *(long*)_Right;
     }
-    internal static unsafe NativeStandardLayouts.aex* ClearAexList(NativeStandardLayouts.aex* self)
+    internal static unsafe NativeStandardLayouts.aex* IncrementAexIterator(NativeStandardLayouts.aex* self)
     {
-        jaf((NativeStandardLayouts.aey*)self);
+        IncrementTreeIterator((NativeStandardLayouts.aey*)self);
         return self;
     }
     internal static unsafe NativeStandardLayouts.aes* GetAesEnd(NativeStandardLayouts.aex* self)
@@ -699,11 +699,11 @@ internal partial class Module1
     }
     internal static unsafe void DestroyAflAfwFromAeg(NativeStandardLayouts.aeg* self)
     {
-        jck((NativeStandardLayouts.afl*)self, (NativeStandardLayouts.afw*)self);
+        TidyTree((NativeStandardLayouts.afl*)self, (NativeStandardLayouts.afw*)self);
     }
     internal static unsafe void DestroyAfnAfyFromAez(NativeStandardLayouts.aez* self)
     {
-        jcm((NativeStandardLayouts.afn*)self, (NativeStandardLayouts.afy*)self);
+        TidyTree((NativeStandardLayouts.afn*)self, (NativeStandardLayouts.afy*)self);
     }
     internal static unsafe NativeStandardLayouts.xc* GetXcEnd(NativeStandardLayouts.aeq* self)
     {
@@ -735,7 +735,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyAfpAgbFromAfe(NativeStandardLayouts.afe* self)
     {
-        jco((NativeStandardLayouts.afp*)self, (NativeStandardLayouts.agb*)self);
+        TidyTree((NativeStandardLayouts.afp*)self, (NativeStandardLayouts.agb*)self);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEqualsAff(NativeStandardLayouts.aff* self, NativeStandardLayouts.aff* _Right)
@@ -749,11 +749,11 @@ internal partial class Module1
     }
     internal static unsafe void DestroyAgdAgfFromAfg(NativeStandardLayouts.afg* self)
     {
-        jcr((NativeStandardLayouts.agd*)self, (NativeStandardLayouts.agf*)self);
+        TidyTree((NativeStandardLayouts.agd*)self, (NativeStandardLayouts.agf*)self);
     }
     internal static unsafe void DestroyAggAgiFromAfh(NativeStandardLayouts.afh* self)
     {
-        jcu((NativeStandardLayouts.agg*)self, (NativeStandardLayouts.agi*)self);
+        TidyTree((NativeStandardLayouts.agg*)self, (NativeStandardLayouts.agi*)self);
     }
     internal static unsafe NativeStandardLayouts.afj* CopyAfiToAfj(NativeStandardLayouts.afi* self, NativeStandardLayouts.afj* result)
     {
@@ -762,7 +762,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyAfrAgjFromAfi(NativeStandardLayouts.afi* self)
     {
-        jcz((NativeStandardLayouts.afr*)self, (NativeStandardLayouts.agj*)self);
+        TidyTree((NativeStandardLayouts.afr*)self, (NativeStandardLayouts.agj*)self);
     }
     internal static unsafe NativeStandardLayouts.aeu* InitAeuFromNode(NativeStandardLayouts.aeu* self, NativeStandardLayouts.afk* _Pnode, NativeStandardLayouts.afl* _Plist)
     {
@@ -830,9 +830,9 @@ internal partial class Module1
     {
         return *(long*)self == *(long*)_Right;
     }
-    internal static unsafe NativeStandardLayouts.aew* ClearAewList(NativeStandardLayouts.aew* self)
+    internal static unsafe NativeStandardLayouts.aew* IncrementAewIterator(NativeStandardLayouts.aew* self)
     {
-        jbn((NativeStandardLayouts.afv*)self);
+        IncrementTreeIterator((NativeStandardLayouts.afv*)self);
         return self;
     }
     internal static unsafe NativeStandardLayouts.afv* InitAfvFromNode(NativeStandardLayouts.afv* self, NativeStandardLayouts.afk* _Pnode, NativeStandardLayouts.afl* _Plist)
@@ -882,9 +882,9 @@ internal partial class Module1
     {
         return *(long*)self == *(long*)_Right;
     }
-    internal static unsafe NativeStandardLayouts.afa* ClearAfaList(NativeStandardLayouts.afa* self)
+    internal static unsafe NativeStandardLayouts.afa* IncrementAfaIterator(NativeStandardLayouts.afa* self)
     {
-        jbt((NativeStandardLayouts.afz*)self);
+        IncrementTreeIterator((NativeStandardLayouts.afz*)self);
         return self;
     }
     internal static unsafe NativeStandardLayouts.afz* InitAfzFromNode(NativeStandardLayouts.afz* self, NativeStandardLayouts.sm* _Pnode, NativeStandardLayouts.no* _Plist)
@@ -901,9 +901,9 @@ internal partial class Module1
     {
         return *(long*)self == *(long*)_Right;
     }
-    internal static unsafe NativeStandardLayouts.afd* ClearAfdList(NativeStandardLayouts.afd* self)
+    internal static unsafe NativeStandardLayouts.afd* IncrementAfdIterator(NativeStandardLayouts.afd* self)
     {
-        jbv((NativeStandardLayouts.aga*)self);
+        IncrementTreeIterator((NativeStandardLayouts.aga*)self);
         return self;
     }
     internal static unsafe NativeStandardLayouts.aga* InitAgaFromNode(NativeStandardLayouts.aga* self, NativeStandardLayouts.afo* _Pnode, NativeStandardLayouts.afp* _Plist)
@@ -977,12 +977,12 @@ internal partial class Module1
         return (NativeStandardLayouts.afy*)self;
     }
     /// <summary>
-    /// Replaces the stored pointer with the value jdn returns for the allocator view of this
+    /// Replaces the stored pointer with the value BuyHeadNode returns for the allocator view of this
     /// object.
     /// </summary>
     internal static unsafe void ResetAezFromAfy(NativeStandardLayouts.aez* self)
     {
-        *(long*)self = jdn((NativeStandardLayouts.afy*)self);
+        *(long*)self = BuyHeadNode((NativeStandardLayouts.afy*)self);
     }
     internal static unsafe NativeStandardLayouts.xc* GetXcEndFromAfa(NativeStandardLayouts.afa* self)
     {
@@ -998,7 +998,7 @@ internal partial class Module1
     }
     internal static unsafe void ResetAfeFromAgb(NativeStandardLayouts.afe* self)
     {
-        *(long*)self = jdo((NativeStandardLayouts.agb*)self);
+        *(long*)self = BuyHeadNode((NativeStandardLayouts.agb*)self);
     }
     internal static unsafe NativeStandardLayouts.agf* AsAgfFromAgn(NativeStandardLayouts.agn* self)
     {
@@ -1006,7 +1006,7 @@ internal partial class Module1
     }
     internal static unsafe void ResetAfgFromAgf(NativeStandardLayouts.afg* self)
     {
-        *(long*)self = jdp((NativeStandardLayouts.agf*)self);
+        *(long*)self = BuyHeadNode((NativeStandardLayouts.agf*)self);
     }
     internal static unsafe NativeStandardLayouts.agi* AsAgiFromAgo(NativeStandardLayouts.ago* self)
     {
@@ -1014,7 +1014,7 @@ internal partial class Module1
     }
     internal static unsafe void ResetAfhFromAgi(NativeStandardLayouts.afh* self)
     {
-        *(long*)self = jdq((NativeStandardLayouts.agi*)self);
+        *(long*)self = BuyHeadNode((NativeStandardLayouts.agi*)self);
     }
     internal static unsafe NativeStandardLayouts.agj* AsAgjFromAgp(NativeStandardLayouts.agp* self)
     {
@@ -1022,7 +1022,7 @@ internal partial class Module1
     }
     internal static unsafe void ResetAfiFromAgj(NativeStandardLayouts.afi* self)
     {
-        *(long*)self = jdr((NativeStandardLayouts.agj*)self);
+        *(long*)self = BuyHeadNode((NativeStandardLayouts.agj*)self);
     }
     /// <summary>
     /// Exchanges the two values through a temporary, so passing the same address for both leaves it
@@ -1068,7 +1068,7 @@ internal partial class Module1
     }
     internal static unsafe void ClearAhmList(NativeStandardLayouts.ahm* self)
     {
-        jfk((NativeStandardLayouts.ahn*)self);
+        TidyTree((NativeStandardLayouts.ahn*)self);
     }
     internal static unsafe NativeStandardLayouts.aho* PassThroughAho(NativeStandardLayouts.aeg* self, NativeStandardLayouts.aho* result)
     {
@@ -1083,10 +1083,10 @@ internal partial class Module1
     {
         if (_Count > 329406144173384850ul)
         {
-            gju();
+            ThrowLengthError();
         }
         ulong byteCount = _Count * 56ul;
-        void* memory = byteCount >= 4096ul ? hvp(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (NativeStandardLayouts.afm*)memory;
     }
     /// <summary>
@@ -1097,10 +1097,10 @@ internal partial class Module1
     {
         if (_Count > 230584300921369395ul)
         {
-            gju();
+            ThrowLengthError();
         }
         ulong byteCount = _Count * 80ul;
-        void* memory = byteCount >= 4096ul ? hvp(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (NativeStandardLayouts.afo*)memory;
     }
     /// <summary>
@@ -1111,10 +1111,10 @@ internal partial class Module1
     {
         if (_Count > 384307168202282325ul)
         {
-            gju();
+            ThrowLengthError();
         }
         ulong byteCount = _Count * 48ul;
-        void* memory = byteCount >= 4096ul ? hvp(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (NativeStandardLayouts.age*)memory;
     }
     /// <summary>
@@ -1124,10 +1124,10 @@ internal partial class Module1
     {
         if (_Count > 230584300921369395ul)
         {
-            gju();
+            ThrowLengthError();
         }
         ulong byteCount = _Count * 80ul;
-        void* memory = byteCount >= 4096ul ? hvp(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (NativeStandardLayouts.agh*)memory;
     }
     internal static unsafe NativeStandardLayouts.afr* AsAfrFromAfiAlt(NativeStandardLayouts.afi* self)
@@ -1141,35 +1141,35 @@ internal partial class Module1
     {
         if (_Count > 384307168202282325ul)
         {
-            gju();
+            ThrowLengthError();
         }
         ulong byteCount = _Count * 48ul;
-        void* memory = byteCount >= 4096ul ? hvp(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (NativeStandardLayouts.afq*)memory;
     }
     internal static unsafe void ClearAhpList(NativeStandardLayouts.ahp* self)
     {
-        jff((NativeStandardLayouts.ahc*)self);
+        TidyTree((NativeStandardLayouts.ahc*)self);
     }
     internal static unsafe void ClearAhqList(NativeStandardLayouts.ahq* self)
     {
-        jfg((NativeStandardLayouts.ahe*)self);
+        TidyTree((NativeStandardLayouts.ahe*)self);
     }
     internal static unsafe void ClearAhrList(NativeStandardLayouts.ahr* self)
     {
-        jfh((NativeStandardLayouts.ahg*)self);
+        TidyTree((NativeStandardLayouts.ahg*)self);
     }
     internal static unsafe void ClearAhsList(NativeStandardLayouts.ahs* self)
     {
-        jfi((NativeStandardLayouts.ahi*)self);
+        TidyTree((NativeStandardLayouts.ahi*)self);
     }
     internal static unsafe void ClearAhtList(NativeStandardLayouts.aht* self)
     {
-        jfj((NativeStandardLayouts.ahk*)self);
+        TidyTree((NativeStandardLayouts.ahk*)self);
     }
     internal static unsafe void ClearAhuList(NativeStandardLayouts.ahu* self)
     {
-        jfk((NativeStandardLayouts.ahn*)self);
+        TidyTree((NativeStandardLayouts.ahn*)self);
     }
     internal static unsafe NativeStandardLayouts.aho* AsAhoFromAeg(NativeStandardLayouts.aeg* self)
     {

@@ -189,9 +189,9 @@ public unsafe class ConverterPart001Tests
         long it;
         Module1.InitAexFromNode((NSL.aex*)&it, (NSL.afm*)child, null);
         Assert.True((byte*)Module1.GetAesEnd((NSL.aex*)&it) == (byte*)child + 32);
-        Module1.ClearAexList((NSL.aex*)&it);
+        Module1.IncrementAexIterator((NSL.aex*)&it);
         Assert.Equal((long)root, it);
-        Module1.ClearAexList((NSL.aex*)&it);
+        Module1.IncrementAexIterator((NSL.aex*)&it);
         Assert.Equal(tree, it);
 
         Module1.DestroyAfnAfyFromAez((NSL.aez*)&tree);
@@ -216,8 +216,8 @@ public unsafe class ConverterPart001Tests
         ATL.fr* items = (ATL.fr*)Module1.@new(2ul * (ulong)sizeof(ATL.fr));
         items[0] = default;
         items[1] = default;
-        Module1.khl(items, &source);
-        Module1.khl(items + 1, &target);
+        Module1.AssignString(items, &source);
+        Module1.AssignString(items + 1, &target);
         CStringArray array = new CStringArray { m_pData = items, m_nSize = 2 };
         Module1.ResetStringArray(&array);
         Assert.Equal(0L, array.m_nSize);

@@ -1,6 +1,6 @@
 // Stand-in for the MFC/ATL pieces the decompiled converter names: CObject and CDumpContext (only
-// passed by address), CStringArray with kkg (remove elements from an index), the ATL string
-// ATL.fr with khl (assign) and kqs (compare with a C string), and the string manager that
+// passed by address), CStringArray with RemoveAt (remove elements from an index), the ATL string
+// ATL.fr with AssignString (assign) and CompareString (compare with a C string), and the string manager that
 // AfxGetStringManager hands out. A string holds one pointer to its NUL-terminated characters
 // (null for the empty string), allocated with new and freed with delete.
 using System;
@@ -69,7 +69,7 @@ internal partial class Module1
     /// <summary>
     /// Makes str a copy of src and returns str; assigning a string to itself changes nothing.
     /// </summary>
-    internal static unsafe ATL.fr* khl(ATL.fr* str, ATL.fr* src)
+    internal static unsafe ATL.fr* AssignString(ATL.fr* str, ATL.fr* src)
     {
         if (str->m_pszData == src->m_pszData)
         {
@@ -91,7 +91,7 @@ internal partial class Module1
     /// Compares byte by byte as unsigned characters: negative, zero or positive as str sorts
     /// before, equal to or after psz. A null psz counts as empty.
     /// </summary>
-    internal static unsafe int kqs(ATL.fr* str, sbyte* psz)
+    internal static unsafe int CompareString(ATL.fr* str, sbyte* psz)
     {
         byte* left = (byte*)str->m_pszData;
         byte* right = (byte*)psz;
@@ -116,7 +116,7 @@ internal partial class Module1
     /// Removes nCount strings starting at nIndex, freeing them and moving the rest down; a count
     /// of -1 removes everything from nIndex on.
     /// </summary>
-    internal static unsafe void kkg(CStringArray* self, long nIndex, long nCount)
+    internal static unsafe void RemoveAt(CStringArray* self, long nIndex, long nCount)
     {
         if (nCount == -1L)
         {

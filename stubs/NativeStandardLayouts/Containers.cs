@@ -8,7 +8,7 @@ using System;
 internal partial class Module1
 {
     /// <summary>
-    /// Blocks of this many bytes or more go through hvp, smaller ones through new.
+    /// Blocks of this many bytes or more go through AllocateBigBlock, smaller ones through new.
     /// </summary>
     private const ulong BigBlockBytes = 4096ul;
 
@@ -20,7 +20,7 @@ internal partial class Module1
     /// <summary>
     /// The length error: a container was asked for more elements than it can hold.
     /// </summary>
-    internal static void gju()
+    internal static void ThrowLengthError()
     {
         throw new ArgumentOutOfRangeException("_Count", "vector too long");
     }
@@ -29,7 +29,7 @@ internal partial class Module1
     /// Allocates a large block of byteCount bytes, aligned to 32, with the raw address kept just
     /// before it so that FreeBigBlock can give it back.
     /// </summary>
-    internal static unsafe void* hvp(ulong byteCount)
+    internal static unsafe void* AllocateBigBlock(ulong byteCount)
     {
         ulong blockBytes = byteCount + BigBlockAlign + 7ul;
         if (blockBytes <= byteCount)
@@ -51,7 +51,7 @@ internal partial class Module1
     /// Copies the records in [_First, _Last) into the raw storage at _Dest and returns the end of
     /// the copied range.
     /// </summary>
-    internal static unsafe ODB2PEMA_Layer* iui(ODB2PEMA_Layer* _First, ODB2PEMA_Layer* _Last, ODB2PEMA_Layer* _Dest, NativeStandardLayouts.adt* _Al)
+    internal static unsafe ODB2PEMA_Layer* UninitializedCopy(ODB2PEMA_Layer* _First, ODB2PEMA_Layer* _Last, ODB2PEMA_Layer* _Dest, NativeStandardLayouts.adt* _Al)
     {
         for (; _First != _Last; _First++, _Dest++)
         {
@@ -64,7 +64,7 @@ internal partial class Module1
     /// Tidies the ODB vector: gives its storage back through the path its byte size was
     /// allocated with, and leaves first, last and end null.
     /// </summary>
-    internal static unsafe void itp(NativeStandardLayouts.adp* self)
+    internal static unsafe void TidyOdbVector(NativeStandardLayouts.adp* self)
     {
         byte** fields = (byte**)self;
         if (fields[0] != null)
@@ -87,21 +87,21 @@ internal partial class Module1
     /// <summary>
     /// The tidy guard's form: the address of the vector to tidy, as an integer.
     /// </summary>
-    internal static unsafe void itp(ulong vector)
+    internal static unsafe void TidyOdbVector(ulong vector)
     {
-        itp((NativeStandardLayouts.adp*)vector);
+        TidyOdbVector((NativeStandardLayouts.adp*)vector);
     }
 
     /// <summary>
     /// Makes an iterator at the given node of the container and returns it.
     /// </summary>
-    internal static unsafe NativeStandardLayouts.mb* irb(NativeStandardLayouts.nd* self, long _Pnode, NativeStandardLayouts.it* result)
+    internal static unsafe NativeStandardLayouts.mb* MakeTreeIterator(NativeStandardLayouts.nd* self, long _Pnode, NativeStandardLayouts.it* result)
     {
         *(long*)result = _Pnode;
         return (NativeStandardLayouts.mb*)result;
     }
 
-    internal static unsafe NativeStandardLayouts.md* ire(NativeStandardLayouts.nf* self, long _Pnode, NativeStandardLayouts.ir* result)
+    internal static unsafe NativeStandardLayouts.md* MakeTreeIterator(NativeStandardLayouts.nf* self, long _Pnode, NativeStandardLayouts.ir* result)
     {
         *(long*)result = _Pnode;
         return (NativeStandardLayouts.md*)result;
@@ -143,12 +143,12 @@ internal partial class Module1
     /// <summary>
     /// Head nodes for trees whose value type the code never names: only the links are allocated.
     /// </summary>
-    internal static unsafe long hxo(NativeStandardLayouts.nd* self)
+    internal static unsafe long BuyHeadNode(NativeStandardLayouts.nd* self)
     {
         return MakeHead(@new(NodeLinksBytes));
     }
 
-    internal static unsafe long hxj(NativeStandardLayouts.nf* self)
+    internal static unsafe long BuyHeadNode(NativeStandardLayouts.nf* self)
     {
         return MakeHead(@new(NodeLinksBytes));
     }
@@ -156,27 +156,27 @@ internal partial class Module1
     /// <summary>
     /// Head nodes bought through each tree's own node allocation.
     /// </summary>
-    internal static unsafe long jdn(NativeStandardLayouts.afy* self)
+    internal static unsafe long BuyHeadNode(NativeStandardLayouts.afy* self)
     {
         return MakeHead(AllocateAfmArray(self, 1ul));
     }
 
-    internal static unsafe long jdo(NativeStandardLayouts.agb* self)
+    internal static unsafe long BuyHeadNode(NativeStandardLayouts.agb* self)
     {
         return MakeHead(AllocateAfoArray(self, 1ul));
     }
 
-    internal static unsafe long jdp(NativeStandardLayouts.agf* self)
+    internal static unsafe long BuyHeadNode(NativeStandardLayouts.agf* self)
     {
         return MakeHead(AllocateAgeArray(self, 1ul));
     }
 
-    internal static unsafe long jdq(NativeStandardLayouts.agi* self)
+    internal static unsafe long BuyHeadNode(NativeStandardLayouts.agi* self)
     {
         return MakeHead(AllocateAghArray(self, 1ul));
     }
 
-    internal static unsafe long jdr(NativeStandardLayouts.agj* self)
+    internal static unsafe long BuyHeadNode(NativeStandardLayouts.agj* self)
     {
         return MakeHead(AllocateAfqArray(self, 1ul));
     }
@@ -215,22 +215,22 @@ internal partial class Module1
         *(byte**)iterator = node;
     }
 
-    internal static unsafe void jaf(NativeStandardLayouts.aey* self)
+    internal static unsafe void IncrementTreeIterator(NativeStandardLayouts.aey* self)
     {
         StepTreeIterator(self);
     }
 
-    internal static unsafe void jbn(NativeStandardLayouts.afv* self)
+    internal static unsafe void IncrementTreeIterator(NativeStandardLayouts.afv* self)
     {
         StepTreeIterator(self);
     }
 
-    internal static unsafe void jbt(NativeStandardLayouts.afz* self)
+    internal static unsafe void IncrementTreeIterator(NativeStandardLayouts.afz* self)
     {
         StepTreeIterator(self);
     }
 
-    internal static unsafe void jbv(NativeStandardLayouts.aga* self)
+    internal static unsafe void IncrementTreeIterator(NativeStandardLayouts.aga* self)
     {
         StepTreeIterator(self);
     }
@@ -262,62 +262,62 @@ internal partial class Module1
         *(byte**)container = null;
     }
 
-    internal static unsafe void jck(NativeStandardLayouts.afl* self, NativeStandardLayouts.afw* _Al)
+    internal static unsafe void TidyTree(NativeStandardLayouts.afl* self, NativeStandardLayouts.afw* _Al)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jcm(NativeStandardLayouts.afn* self, NativeStandardLayouts.afy* _Al)
+    internal static unsafe void TidyTree(NativeStandardLayouts.afn* self, NativeStandardLayouts.afy* _Al)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jco(NativeStandardLayouts.afp* self, NativeStandardLayouts.agb* _Al)
+    internal static unsafe void TidyTree(NativeStandardLayouts.afp* self, NativeStandardLayouts.agb* _Al)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jcr(NativeStandardLayouts.agd* self, NativeStandardLayouts.agf* _Al)
+    internal static unsafe void TidyTree(NativeStandardLayouts.agd* self, NativeStandardLayouts.agf* _Al)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jcu(NativeStandardLayouts.agg* self, NativeStandardLayouts.agi* _Al)
+    internal static unsafe void TidyTree(NativeStandardLayouts.agg* self, NativeStandardLayouts.agi* _Al)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jcz(NativeStandardLayouts.afr* self, NativeStandardLayouts.agj* _Al)
+    internal static unsafe void TidyTree(NativeStandardLayouts.afr* self, NativeStandardLayouts.agj* _Al)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jff(NativeStandardLayouts.ahc* self)
+    internal static unsafe void TidyTree(NativeStandardLayouts.ahc* self)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jfg(NativeStandardLayouts.ahe* self)
+    internal static unsafe void TidyTree(NativeStandardLayouts.ahe* self)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jfh(NativeStandardLayouts.ahg* self)
+    internal static unsafe void TidyTree(NativeStandardLayouts.ahg* self)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jfi(NativeStandardLayouts.ahi* self)
+    internal static unsafe void TidyTree(NativeStandardLayouts.ahi* self)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jfj(NativeStandardLayouts.ahk* self)
+    internal static unsafe void TidyTree(NativeStandardLayouts.ahk* self)
     {
         EraseTree(self);
     }
 
-    internal static unsafe void jfk(NativeStandardLayouts.ahn* self)
+    internal static unsafe void TidyTree(NativeStandardLayouts.ahn* self)
     {
         EraseTree(self);
     }
