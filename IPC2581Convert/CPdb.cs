@@ -15,7 +15,7 @@ internal unsafe struct CPdb
 /// </summary>
 internal struct CPdbLayer
 {
-    internal ATL.fr strName;
+    internal ATL.CStringT strName;
     internal int nFabLayer;
     internal int bRefSide;
 }

@@ -19,7 +19,7 @@ internal partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe NativeStandardLayouts.wn* InitWrapFromStringPointer(NativeStandardLayouts.wn* self, NativeStandardLayouts._Exact_args_t tag, ATL.fr* _This_arg)
+    internal static unsafe NativeStandardLayouts.wn* InitWrapFromStringPointer(NativeStandardLayouts.wn* self, NativeStandardLayouts._Exact_args_t tag, ATL.CStringT* _This_arg)
     {
         *(long*)self = (long)_This_arg;
         return self;
@@ -110,14 +110,14 @@ internal partial class Module1
     {
         *_Ptr = *_Val;
     }
-    internal static unsafe ATL.fr* PassThroughStringPointer(ATL.fr* _Arg)
+    internal static unsafe ATL.CStringT* PassThroughStringPointer(ATL.CStringT* _Arg)
     {
         return _Arg;
     }
     /// <summary>
     /// Assigns through AssignString rather than a raw copy, so the string's own assignment rules apply.
     /// </summary>
-    internal static unsafe void AssignStringValue(NativeStandardLayouts.oc* allocator, ATL.fr* _Ptr, ATL.fr* _Val)
+    internal static unsafe void AssignStringValue(NativeStandardLayouts.oc* allocator, ATL.CStringT* _Ptr, ATL.CStringT* _Val)
     {
         AssignString(_Ptr, _Val);
     }
@@ -163,14 +163,14 @@ internal partial class Module1
     {
         return MakeTreeIterator((NativeStandardLayouts.nd*)self, *(long*)self, result);
     }
-    internal static unsafe NativeStandardLayouts.ye* InitYeFromStringPointer(NativeStandardLayouts.ye* self, ATL.fr* _Arg)
+    internal static unsafe NativeStandardLayouts.ye* InitYeFromStringPointer(NativeStandardLayouts.ye* self, ATL.CStringT* _Arg)
     {
         *(long*)self = (long)_Arg;
         return self;
     }
-    internal static unsafe ATL.fr* ReadStringFromWg(NativeStandardLayouts.wg* _Tuple)
+    internal static unsafe ATL.CStringT* ReadStringFromWg(NativeStandardLayouts.wg* _Tuple)
     {
-        return (ATL.fr*)*(long*)_Tuple;
+        return (ATL.CStringT*)*(long*)_Tuple;
     }
     internal static unsafe NativeStandardLayouts.md* CreateIteratorFromGu(NativeStandardLayouts.gu* self, NativeStandardLayouts.ir* result)
     {
@@ -194,14 +194,14 @@ internal partial class Module1
     {
         return (int*)*(long*)_Tuple;
     }
-    internal static unsafe NativeStandardLayouts.yh* InitYhFromStringPointer(NativeStandardLayouts.yh* self, ATL.fr* _Arg)
+    internal static unsafe NativeStandardLayouts.yh* InitYhFromStringPointer(NativeStandardLayouts.yh* self, ATL.CStringT* _Arg)
     {
         *(long*)self = (long)_Arg;
         return self;
     }
-    internal static unsafe ATL.fr* ReadStringFromWn(NativeStandardLayouts.wn* _Tuple)
+    internal static unsafe ATL.CStringT* ReadStringFromWn(NativeStandardLayouts.wn* _Tuple)
     {
-        return (ATL.fr*)*(long*)_Tuple;
+        return (ATL.CStringT*)*(long*)_Tuple;
     }
     internal static unsafe NativeStandardLayouts.yi* InitYiFromLongPointer(NativeStandardLayouts.yi* self, long* _Arg)
     {
@@ -350,7 +350,7 @@ internal partial class Module1
     /// True only when CompareString reports a zero comparison result.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool StringEqualsCString(ATL.fr* str1, sbyte* psz2)
+    internal static unsafe bool StringEqualsCString(ATL.CStringT* str1, sbyte* psz2)
     {
         return CompareString(str1, psz2) == 0;
     }

@@ -161,7 +161,7 @@ public unsafe class ConverterPart001Tests
         long wrap;
         Module1.InitWrapFromIntPointer((NSL.wl*)&wrap, default, &value);
         Assert.True(Module1.ReadIntFromWl((NSL.wl*)&wrap) == &value);
-        ATL.fr str = default;
+        ATL.CStringT str = default;
         Module1.InitWrapFromStringPointer((NSL.wn*)&wrap, default, &str);
         Assert.True(Module1.ReadStringFromWn((NSL.wn*)&wrap) == &str);
         CPRouteNet* route = null;
@@ -201,19 +201,19 @@ public unsafe class ConverterPart001Tests
     [Fact]
     public void StringsAssignCompareAndTheArrayResets()
     {
-        ATL.fr source = default, target = default;
+        ATL.CStringT source = default, target = default;
         source.m_pszData = CString("TOP");
         Module1.AssignStringValue(null, &target, &source);
         Assert.True(target.m_pszData != source.m_pszData);
         Assert.True(Module1.StringEqualsCString(&target, CString("TOP")));
         Assert.False(Module1.StringEqualsCString(&target, CString("TO")));
         Assert.False(Module1.StringEqualsCString(&target, CString("TOPS")));
-        ATL.fr empty = default;
+        ATL.CStringT empty = default;
         Assert.True(Module1.StringEqualsCString(&empty, CString("")));
         Module1.AssignStringValue(null, &target, &target);
         Assert.True(Module1.StringEqualsCString(&target, CString("TOP")));
 
-        ATL.fr* items = (ATL.fr*)Module1.@new(2ul * (ulong)sizeof(ATL.fr));
+        ATL.CStringT* items = (ATL.CStringT*)Module1.@new(2ul * (ulong)sizeof(ATL.CStringT));
         items[0] = default;
         items[1] = default;
         Module1.AssignString(items, &source);

@@ -1,14 +1,14 @@
 // Stand-in for the MFC/ATL pieces the decompiled converter names: CObject and CDumpContext (only
 // passed by address), CStringArray with RemoveAt (remove elements from an index), the ATL string
-// ATL.fr with AssignString (assign) and CompareString (compare with a C string), and the string manager that
-// AfxGetStringManager hands out. A string holds one pointer to its NUL-terminated characters
+// ATL.CStringT with AssignString and CompareString (compare with a C string), and the string
+// manager that AfxGetStringManager hands out. A string holds one pointer to its NUL-terminated characters
 // (null for the empty string), allocated with new and freed with delete.
 using System;
 using System.Runtime.InteropServices;
 
 namespace ATL
 {
-    internal unsafe struct fr
+    internal unsafe struct CStringT
     {
         internal sbyte* m_pszData;
     }
@@ -31,7 +31,7 @@ internal struct CDumpContext
 
 internal unsafe struct CStringArray
 {
-    internal ATL.fr* m_pData;
+    internal ATL.CStringT* m_pData;
     internal long m_nSize;
 }
 
@@ -60,7 +60,7 @@ internal partial class Module1
         return length;
     }
 
-    private static unsafe void ReleaseString(ATL.fr* str)
+    private static unsafe void ReleaseString(ATL.CStringT* str)
     {
         delete(str->m_pszData);
         str->m_pszData = null;
@@ -69,7 +69,7 @@ internal partial class Module1
     /// <summary>
     /// Makes str a copy of src and returns str; assigning a string to itself changes nothing.
     /// </summary>
-    internal static unsafe ATL.fr* AssignString(ATL.fr* str, ATL.fr* src)
+    internal static unsafe ATL.CStringT* AssignString(ATL.CStringT* str, ATL.CStringT* src)
     {
         if (str->m_pszData == src->m_pszData)
         {
@@ -91,7 +91,7 @@ internal partial class Module1
     /// Compares byte by byte as unsigned characters: negative, zero or positive as str sorts
     /// before, equal to or after psz. A null psz counts as empty.
     /// </summary>
-    internal static unsafe int CompareString(ATL.fr* str, sbyte* psz)
+    internal static unsafe int CompareString(ATL.CStringT* str, sbyte* psz)
     {
         byte* left = (byte*)str->m_pszData;
         byte* right = (byte*)psz;
@@ -133,7 +133,7 @@ internal partial class Module1
         long moved = self->m_nSize - (nIndex + nCount);
         if (moved != 0L)
         {
-            long bytes = moved * sizeof(ATL.fr);
+            long bytes = moved * sizeof(ATL.CStringT);
             Buffer.MemoryCopy(self->m_pData + nIndex + nCount, self->m_pData + nIndex, bytes, bytes);
             // The vacated tail no longer owns the strings that moved down.
             for (long i = self->m_nSize - nCount; i < self->m_nSize; i++)
