@@ -1,5 +1,3 @@
-using System.Runtime.InteropServices;
-
 internal partial class Module1
 {
     /// <summary>
@@ -13,7 +11,7 @@ internal partial class Module1
     }
     internal static unsafe void* AsVoidPointerFromIo(NativeStandardLayouts.io* _It)
     {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe NativeStandardLayouts.mj** PassThroughMjPointerPointer(NativeStandardLayouts.mj** _Arg)
     {
@@ -26,7 +24,7 @@ internal partial class Module1
     }
     internal static unsafe void* AsVoidPointerFromXc(NativeStandardLayouts.xc* _It)
     {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe NativeStandardLayouts.sm** PassThroughSmPointerPointer(NativeStandardLayouts.sm** _Arg)
     {
@@ -44,7 +42,7 @@ internal partial class Module1
     }
     internal static unsafe void* AsVoidPointerFromIi(NativeStandardLayouts.ii* _It)
     {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe NativeStandardLayouts.ml** PassThroughMlPointerPointer(NativeStandardLayouts.ml** _Arg)
     {
@@ -57,7 +55,7 @@ internal partial class Module1
     }
     internal static unsafe void* AsVoidPointerFromIv(NativeStandardLayouts.iv* _It)
     {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe NativeStandardLayouts.mn** PassThroughMnPointerPointer(NativeStandardLayouts.mn** _Arg)
     {
@@ -65,7 +63,7 @@ internal partial class Module1
     }
     internal static unsafe void* AsVoidPointerFromXb(NativeStandardLayouts.xb* _It)
     {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe NativeStandardLayouts.sn** PassThroughSnPointerPointer(NativeStandardLayouts.sn** _Arg)
     {
@@ -73,7 +71,7 @@ internal partial class Module1
     }
     internal static unsafe void* AsVoidPointerFromXa(NativeStandardLayouts.xa* _It)
     {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe NativeStandardLayouts.so** PassThroughSoPointerPointer(NativeStandardLayouts.so** _Arg)
     {
@@ -81,7 +79,7 @@ internal partial class Module1
     }
     internal static unsafe void* AsVoidPointerFromWz(NativeStandardLayouts.wz* _It)
     {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe NativeStandardLayouts.sp** PassThroughSpPointerPointer(NativeStandardLayouts.sp** _Arg)
     {
@@ -89,7 +87,7 @@ internal partial class Module1
     }
     internal static unsafe void* AsVoidPointerFromWy(NativeStandardLayouts.wy* _It)
     {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe NativeStandardLayouts.sq** PassThroughSqPointerPointer(NativeStandardLayouts.sq** _Arg)
     {
@@ -232,7 +230,7 @@ internal partial class Module1
     }
     internal static unsafe void* AsVoidPointerFromUint(uint* _It)
     {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe uint* PassThroughUintPointerTwo(uint* _Arg)
     {
@@ -349,7 +347,6 @@ internal partial class Module1
     /// <summary>
     /// True only when CompareString reports a zero comparison result.
     /// </summary>
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool StringEqualsCString(ATL.CStringT* str1, sbyte* psz2)
     {
         return CompareString(str1, psz2) == 0;
@@ -426,7 +423,6 @@ internal partial class Module1
     {
         return (ODB2PEMA_Layer*)*(long*)self;
     }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(NativeStandardLayouts.adr* self, NativeStandardLayouts.adr* _Right)
     {
         return *(long*)self != *(long*)_Right;
@@ -457,7 +453,6 @@ internal partial class Module1
             TidyOdbVector(buffer);
         }
     }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEquals(NativeStandardLayouts.adr* self, NativeStandardLayouts.adr* _Right)
     {
         return *(long*)self == *(long*)_Right;
@@ -517,7 +512,7 @@ internal partial class Module1
         // yields null rather than a zero-byte block. For example, 170 records is 4080 bytes and
         // goes to new, while 171 records is 4104 bytes and goes to AllocateBigBlock. Memory must be released
         // through the path matching the size it was allocated with.
-        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= BigBlockBytes ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (ODB2PEMA_Layer*)memory;
     }
     internal static unsafe NativeStandardLayouts.adw* PassThroughAdw(NativeStandardLayouts.adw* _Val)
@@ -579,7 +574,7 @@ internal partial class Module1
     }
     internal static unsafe void* AsVoidPointerFromOdb(ODB2PEMA_Layer* _It)
     {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe void delete(void* pointer, void* place, q.__clr_placement_new_t tag)
     {
@@ -678,7 +673,6 @@ internal partial class Module1
         // 32.
         return (NativeStandardLayouts.aev*)(*(long*)self + 32L);
     }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEqualsAew(NativeStandardLayouts.aew* self, NativeStandardLayouts.aew* _Right)
     {
         return *(long*)self != *(long*)_Right;
@@ -709,7 +703,6 @@ internal partial class Module1
     {
         return (NativeStandardLayouts.xc*)(*(long*)self + 32L);
     }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEqualsAfa(NativeStandardLayouts.afa* self, NativeStandardLayouts.afa* _Right)
     {
         return *(long*)self != *(long*)_Right;
@@ -723,7 +716,6 @@ internal partial class Module1
     {
         return (NativeStandardLayouts.afc*)(*(long*)self + 32L);
     }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEqualsAfd(NativeStandardLayouts.afd* self, NativeStandardLayouts.afd* _Right)
     {
         return *(long*)self != *(long*)_Right;
@@ -737,12 +729,10 @@ internal partial class Module1
     {
         TidyTree((NativeStandardLayouts.afp*)self, (NativeStandardLayouts.agb*)self);
     }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEqualsAff(NativeStandardLayouts.aff* self, NativeStandardLayouts.aff* _Right)
     {
         return *(long*)self != *(long*)_Right;
     }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEqualsAff(NativeStandardLayouts.aff* self, NativeStandardLayouts.aff* _Right)
     {
         return *(long*)self == *(long*)_Right;
@@ -825,7 +815,6 @@ internal partial class Module1
     {
         return (NativeStandardLayouts.aev*)(*(long*)self + 32L);
     }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEqualsAew(NativeStandardLayouts.aew* self, NativeStandardLayouts.aew* _Right)
     {
         return *(long*)self == *(long*)_Right;
@@ -877,7 +866,6 @@ internal partial class Module1
     {
         return (NativeStandardLayouts.xc*)(*(long*)self + 32L);
     }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEqualsAfa(NativeStandardLayouts.afa* self, NativeStandardLayouts.afa* _Right)
     {
         return *(long*)self == *(long*)_Right;
@@ -896,7 +884,6 @@ internal partial class Module1
     {
         return (NativeStandardLayouts.afc*)(*(long*)self + 32L);
     }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IteratorEqualsAfd(NativeStandardLayouts.afd* self, NativeStandardLayouts.afd* _Right)
     {
         return *(long*)self == *(long*)_Right;
@@ -1086,7 +1073,7 @@ internal partial class Module1
             ThrowLengthError();
         }
         ulong byteCount = _Count * 56ul;
-        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= BigBlockBytes ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (NativeStandardLayouts.afm*)memory;
     }
     /// <summary>
@@ -1100,7 +1087,7 @@ internal partial class Module1
             ThrowLengthError();
         }
         ulong byteCount = _Count * 80ul;
-        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= BigBlockBytes ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (NativeStandardLayouts.afo*)memory;
     }
     /// <summary>
@@ -1114,7 +1101,7 @@ internal partial class Module1
             ThrowLengthError();
         }
         ulong byteCount = _Count * 48ul;
-        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= BigBlockBytes ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (NativeStandardLayouts.age*)memory;
     }
     /// <summary>
@@ -1127,7 +1114,7 @@ internal partial class Module1
             ThrowLengthError();
         }
         ulong byteCount = _Count * 80ul;
-        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= BigBlockBytes ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (NativeStandardLayouts.agh*)memory;
     }
     internal static unsafe NativeStandardLayouts.afr* AsAfrFromAfiAlt(NativeStandardLayouts.afi* self)
@@ -1144,7 +1131,7 @@ internal partial class Module1
             ThrowLengthError();
         }
         ulong byteCount = _Count * 48ul;
-        void* memory = byteCount >= 4096ul ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
+        void* memory = byteCount >= BigBlockBytes ? AllocateBigBlock(byteCount) : (byteCount != 0ul ? @new(byteCount) : null);
         return (NativeStandardLayouts.afq*)memory;
     }
     internal static unsafe void ClearAhpList(NativeStandardLayouts.ahp* self)
