@@ -1,5 +1,5 @@
 // Stand-in for the C++ runtime's global operator new and operator delete, which the
-// decompiled converter calls unqualified. Memory comes from the process heap.
+// converter calls unqualified. Memory comes from the process heap.
 using System;
 using System.Runtime.InteropServices;
 

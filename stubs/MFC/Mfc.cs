@@ -1,4 +1,4 @@
-// Stand-in for the MFC/ATL pieces the decompiled converter names: CObject and CDumpContext (only
+// Stand-in for the MFC/ATL pieces the converter names: CObject and CDumpContext (only
 // passed by address), CStringArray with RemoveAt (remove elements from an index), the ATL string
 // ATL.CStringT with AssignString and CompareString (compare with a C string), and the string
 // manager that AfxGetStringManager hands out. A string holds one pointer to its NUL-terminated characters

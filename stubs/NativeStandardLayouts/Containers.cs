@@ -1,4 +1,4 @@
-// Stand-in for the C++ standard library's container helpers that the decompiled converter calls
+// Stand-in for the C++ standard library's container helpers that the converter calls
 // unqualified: the length error for too many elements, the large-block allocation, the
 // uninitialised copy and tidy of the ODB record vector, and the tree (map/set) helpers: making an
 // iterator, buying a head node, stepping an iterator and erasing a whole tree. Written from what

@@ -1,5 +1,5 @@
 // Stand-in for the C++ standard library's object layouts (containers, iterators, allocators,
-// tree nodes) as the decompiled converter sees them: opaque value types of a fixed size. Each is
+// tree nodes) as the converter sees them: opaque value types of a fixed size. Each is
 // sized for what the code reads and writes through it; most hold one 8-byte pointer (a list or
 // tree head, a node, an element address). Tree nodes keep three links at 0, 8 and 16, the colour
 // at 24, the nil flag at 25 and the value at 32.

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using NSL = NativeStandardLayouts;
 using Xunit;
 
-public unsafe class ConverterPart001Tests
+public unsafe class PemaLayerAndContainersTests
 {
     static sbyte* CString(string text)
     {

@@ -1,4 +1,4 @@
-// Stand-in for the C++ runtime's placement-new tag types that part 001 names: each is the empty
+// Stand-in for the C++ runtime's placement-new tag types that the converter names: each is the empty
 // argument that selects a placement form of operator new or delete and is never read.
 namespace o
 {
