@@ -1,7 +1,6 @@
 namespace IPC_2581B {
     using System;
     using System.Xml.Serialization;
-    using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Diagnostics;
     using System.ComponentModel;
