@@ -299,7 +299,7 @@ namespace PEMA_2_4
                     for (int i = 0; i < d.Length; i++)
                     {
                         object t = d[i];
-                        if ((t) is PolygonType)
+                        if (t is PolygonType)
                         {
                             PolygonType polygon = (PolygonType)t;
                             SortCutoutInPolygon(polygon);
