@@ -223,13 +223,11 @@ namespace XpeditionBinClass
             System.Threading.Tasks.Parallel.For(0, nContCount, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = nCoreCount },
             i =>
                 {
-                    Contour dataContour;
                     // Editor collections are 1-based, so item i+1 fills array slot i. Each
                     // iteration writes only its own slot, which lets the iterations run in
                     // parallel without locking.
                     MGCPCB.Contour pcbContour = pcbContours.get_Item(i + 1);                           
-                    dataContour = ConvertContour(ref pcbContour);
-                    xpeData.Contours[i] = dataContour;
+                    xpeData.Contours[i] = ConvertContour(ref pcbContour);
                 }
             );
 
@@ -240,10 +238,8 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.LayerObject pcbLayerObject;
-                    Layer dataLayer;
                     pcbLayerObject = pcbLayers.get_Item(i + 1);
-                    dataLayer = ConvertLayerObject(ref pcbLayerObject);
-                    xpeData.Layerstack[i] = dataLayer;
+                    xpeData.Layerstack[i] = ConvertLayerObject(ref pcbLayerObject);
                 }
             );
 
@@ -255,8 +251,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.Padstack pcbPadstack = pcbPadstacks.get_Item(i + 1);                        
-                    Padstack dataPadstack = ConvertPadstack(ref pcbPadstack);
-                    xpeData.Padstacks[i] = dataPadstack;
+                    xpeData.Padstacks[i] = ConvertPadstack(ref pcbPadstack);
                 }
             );
 
@@ -276,8 +271,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.Cell pcbCell = pcbCells.get_Item(i + 1);
-                    Cell dataCell = ConvertCellData(ref pcbCell);
-                    xpeData.Cells[i] = dataCell;
+                    xpeData.Cells[i] = ConvertCellData(ref pcbCell);
                 }
             );
 
@@ -288,8 +282,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.Net pcbNet = pcbNets.get_Item(i + 1);                       
-                    Net dataNet = ConvertNet(ref pcbNet);
-                    xpeData.Nets[i] = dataNet;
+                    xpeData.Nets[i] = ConvertNet(ref pcbNet);
                 }
             );
 
@@ -300,8 +293,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.Trace pcbTrace = pcbTraces.get_Item(i + 1);
-                    Trace dataTrace = ConvertTrace(ref pcbTrace);
-                    xpeData.Traces[i] = dataTrace;
+                    xpeData.Traces[i] = ConvertTrace(ref pcbTrace);
                 }
             );
 
@@ -312,8 +304,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.Via pcbVia = pcbVias.get_Item(i + 1);
-                    Via dataVia = ConvertVia(ref pcbVia);
-                    xpeData.Vias[i] = dataVia;
+                    xpeData.Vias[i] = ConvertVia(ref pcbVia);
                 }
             );
 
@@ -382,8 +373,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.Teardrop pcbTeardrop = pcbTearDrops.get_Item(i + 1);
-                    TearDrop dataTeardrop = ConvertTearDrop(ref pcbTeardrop);
-                    xpeData.TearDrops[i] = dataTeardrop;
+                    xpeData.TearDrops[i] = ConvertTearDrop(ref pcbTeardrop);
                 }
             );
 
@@ -394,8 +384,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.MountingHole pcbMounthole = pcbMountHoles.get_Item(i + 1);
-                    MountHole dataMounthole = ConvertMountHole(ref pcbMounthole);
-                    xpeData.MountHoles[i] = dataMounthole;
+                    xpeData.MountHoles[i] = ConvertMountHole(ref pcbMounthole);
                 }
             );
 
@@ -406,8 +395,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.FabricationLayerGfx pcbFabricationLayerGfx = pcbFabObjs.get_Item(i + 1);
-                    FabLayObj dataFabricationLayerGfx = ConvertFabricationLayerGfx(ref pcbFabricationLayerGfx, "");
-                    xpeData.FabObjects[i] = dataFabricationLayerGfx;
+                    xpeData.FabObjects[i] = ConvertFabricationLayerGfx(ref pcbFabricationLayerGfx, "");
                 }
             );
 
@@ -418,8 +406,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.FabricationLayerText pcbFabricationLayerText = pcbFabTexts.get_Item(i + 1);
-                    FabLayText dataFabricationLayerText = ConvertFabricationLayerText(ref pcbFabricationLayerText, "");
-                    xpeData.FabTexts[i] = dataFabricationLayerText;
+                    xpeData.FabTexts[i] = ConvertFabricationLayerText(ref pcbFabricationLayerText, "");
                 }
             );
 
@@ -430,8 +417,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.UserLayerGfx pcbUserLayerGfx = pcbUserObjs.get_Item(i + 1);
-                    UserObj dataUserObj = ConvertUserObj(ref pcbUserLayerGfx);
-                    xpeData.UserObjects[i] = dataUserObj;
+                    xpeData.UserObjects[i] = ConvertUserObj(ref pcbUserLayerGfx);
                 }
             );
 
@@ -442,8 +428,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.UserLayerText pcbUserLayerText = pcbUserTexts.get_Item(i + 1);
-                    UserText dataUserLayerText = ConvertUserText(ref pcbUserLayerText);
-                    xpeData.UserTexts[i] = dataUserLayerText;
+                    xpeData.UserTexts[i] = ConvertUserText(ref pcbUserLayerText);
                 }
             );
 
@@ -471,8 +456,7 @@ namespace XpeditionBinClass
                     }
                     else
                     {
-                        CondArea dataCondArea = ConvertCondArea(ref pcbConductiveArea);
-                        xpeData.CondAreas[i] = dataCondArea;
+                        xpeData.CondAreas[i] = ConvertCondArea(ref pcbConductiveArea);
                     }
                 }
             );
@@ -484,8 +468,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.ConductorLayerText pcbConductorLayerText = pcbCondTexts.get_Item(i + 1);
-                    CondText dataConductorLayerText = ConvertCondText(ref pcbConductorLayerText);
-                    xpeData.CondTexts[i] = dataConductorLayerText;
+                    xpeData.CondTexts[i] = ConvertCondText(ref pcbConductorLayerText);
                 }
             );
 
@@ -496,8 +479,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.Fiducial pcbFiducial = pcbFiducials.get_Item(i + 1);
-                    Pin dataFiducial = ConvertFiducial(ref pcbFiducial);
-                    xpeData.FiducialMarks[i] = dataFiducial;
+                    xpeData.FiducialMarks[i] = ConvertFiducial(ref pcbFiducial);
                 }
             );
 
@@ -508,8 +490,7 @@ namespace XpeditionBinClass
             i =>
                 {
                     MGCPCB.PlacementObstruct pcbObstructObj = pcbObstructs.get_Item(i + 1);
-                    PlacementObstruct dataObstructObj = ConvertObstructObj(ref pcbObstructObj);
-                    xpeData.ObstructObjects[i] = dataObstructObj;
+                    xpeData.ObstructObjects[i] = ConvertObstructObj(ref pcbObstructObj);
                 }
             );
 
