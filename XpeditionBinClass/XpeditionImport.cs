@@ -177,7 +177,7 @@ namespace XpeditionBinClass
             pcbCondAreas = ExpeditionPcbDoc.get_ConductiveAreas(EPcbSelectionType.epcbSelectAll, 0);
             pcbCondTexts = ExpeditionPcbDoc.get_ConductorLayerTexts(EPcbSelectionType.epcbSelectAll, 0, true);              
             pcbFiducials = ExpeditionPcbDoc.get_Fiducials(EPcbSelectionType.epcbSelectAll);
-            pcbObstructs = ExpeditionPcbDoc.get_PlacementObstructs(EPcbSelectionType.epcbSelectAll, 0);
+            pcbObstructs = ExpeditionPcbDoc.get_PlacementObstructs(EPcbSelectionType.epcbSelectAll, EPcbSide.epcbSideTopOrBottom);
 
             AddLog2DbgMsg("Xpedition Base Data Get end");
 
@@ -513,7 +513,7 @@ namespace XpeditionBinClass
             _newContour.Name = _pcbContour.Name;
             _newContour.StartLay = _pcbContour.StartLayer;
             _newContour.EndLay = _pcbContour.EndLayer;
-            _newContour.Type = (int)_pcbContour.ContourType;
+            _newContour.Type = _pcbContour.ContourType;
             MGCPCB.Geometry _pcbGeometry = _pcbContour.Geometry;
             _newContour.Geom = ConvertGeometry(ref _pcbGeometry, sToken + sToken);
 
