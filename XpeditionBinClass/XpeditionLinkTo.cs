@@ -274,19 +274,19 @@ namespace XpeditionBinClass
             // Unit codes are 2 mils, 3 inches, 4 mm and 5 µm. Any other code falls back to mm,
             // so for example 0, 1 or 6 are read as millimetres.
             EPcbUnit unitType = EPcbUnit.epcbUnitMM;        //2024.02.09 Added to read the unit type
-            if (nUnitType == 2)         //2=Mil, 3=Inch, 4=mm, 5=um
+            if (nUnitType == (int)EPcbUnit.epcbUnitMils)         //2=Mil, 3=Inch, 4=mm, 5=um
             {
                 unitType = EPcbUnit.epcbUnitMils;
             }
-            else if (nUnitType == 3)
+            else if (nUnitType == (int)EPcbUnit.epcbUnitInch)
             {
                 unitType = EPcbUnit.epcbUnitInch;
             }
-            else if (nUnitType == 4)
+            else if (nUnitType == (int)EPcbUnit.epcbUnitMM)
             {
                 unitType = EPcbUnit.epcbUnitMM;
             }
-            else if (nUnitType == 5)
+            else if (nUnitType == (int)EPcbUnit.epcbUnitUM)
             {
                 unitType = EPcbUnit.epcbUnitUM;
             }
