@@ -156,69 +156,69 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// cxm, cxn, cxq and cxr all forward to eer with the same address and behave the same.
+    /// cxm, cxn, cxq and cxr all forward to FreeKernelMemory with the same address and behave the same.
     /// </summary>
     internal static unsafe void cxm(void* theAddress)
     {
-        eer(theAddress);
+        FreeKernelMemory(theAddress);
     }
 
     internal static unsafe void cxn(void* theAddress)
     {
-        eer(theAddress);
+        FreeKernelMemory(theAddress);
     }
 
     internal static unsafe void cxq(void* theAddress)
     {
-        eer(theAddress);
+        FreeKernelMemory(theAddress);
     }
 
     internal static unsafe void cxr(void* theAddress)
     {
-        eer(theAddress);
+        FreeKernelMemory(theAddress);
     }
 
     /// <summary>
     /// Default construction leaves the handle empty, so a later release or test for null sees
     /// nothing set.
     /// </summary>
-    internal static unsafe global::Handle_Standard_Transient* cxv(Handle_Standard_Transient* b)
+    internal static unsafe global::Handle_Standard_Transient* InitNullHandle(Handle_Standard_Transient* b)
     {
         b->@object = null;
         return b;
     }
 
     /// <summary>
-    /// Copy assignment for a handle. The pointer is copied before een runs, so een acts on the
+    /// Copy assignment for a handle. The pointer is copied before AddHolder runs, so AddHolder acts on the
     /// newly shared object and not on the earlier one. Every typed handle copy below follows the
     /// same two steps.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_Transient* cxv(Handle_Standard_Transient* b, Handle_Standard_Transient* aTid)
+    internal static unsafe Handle_Standard_Transient* AssignHandle(Handle_Standard_Transient* b, Handle_Standard_Transient* aTid)
     {
         b->@object = aTid->@object;
-        een(b);
+        AddHolder(b);
         return b;
     }
 
     /// <summary>
-    /// Both cxw and cxx release through eem and do the same thing.
+    /// Both ReleaseHandle and NullifyHandle release through RemoveHolder and do the same thing.
     /// </summary>
-    internal static unsafe void cxw(Handle_Standard_Transient* b)
+    internal static unsafe void ReleaseHandle(Handle_Standard_Transient* b)
     {
-        eem(b);
+        RemoveHolder(b);
     }
 
-    internal static unsafe void cxx(Handle_Standard_Transient* b)
+    internal static unsafe void NullifyHandle(Handle_Standard_Transient* b)
     {
-        eem(b);
+        RemoveHolder(b);
     }
 
     /// <summary>
     /// Returns 1 when the handle points at nothing and 0 otherwise. It only reads the pointer, and
     /// leaves the count on the object alone.
     /// </summary>
-    internal static unsafe uint cxy(Handle_Standard_Transient* b)
+    internal static unsafe uint IsNullHandle(Handle_Standard_Transient* b)
     {
         if (b->@object == null)
         {
@@ -228,150 +228,150 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe global::Handle_MMgt_TShared* cxz(Handle_MMgt_TShared* b)
+    internal static unsafe global::Handle_MMgt_TShared* InitNullHandle(Handle_MMgt_TShared* b)
     {
         b->@object = null;
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_MMgt_TShared* cxz(Handle_MMgt_TShared* b, Handle_MMgt_TShared* aHandle)
+    internal static unsafe Handle_MMgt_TShared* AssignHandle(Handle_MMgt_TShared* b, Handle_MMgt_TShared* aHandle)
     {
         b->@object = aHandle->@object;
         // The typed handle is passed as the base handle type. Every handle copy here relies on the
         // object pointer sitting where the base handle's pointer sits.
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe global::Handle_TopoDS_TShape* cya(Handle_TopoDS_TShape* b)
+    internal static unsafe global::Handle_TopoDS_TShape* InitNullHandle(Handle_TopoDS_TShape* b)
     {
         b->@object = null;
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TShape* cya(Handle_TopoDS_TShape* b, Handle_TopoDS_TShape* aHandle)
+    internal static unsafe Handle_TopoDS_TShape* AssignHandle(Handle_TopoDS_TShape* b, Handle_TopoDS_TShape* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void cyb(Handle_MMgt_TShared* b)
+    internal static unsafe void ReleaseHandle(Handle_MMgt_TShared* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopLoc_SListNodeOfItemLocation* cyc(Handle_TopLoc_SListNodeOfItemLocation* b, Handle_TopLoc_SListNodeOfItemLocation* aHandle)
+    internal static unsafe Handle_TopLoc_SListNodeOfItemLocation* AssignHandle(Handle_TopLoc_SListNodeOfItemLocation* b, Handle_TopLoc_SListNodeOfItemLocation* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void cye(Handle_TopLoc_SListNodeOfItemLocation* b)
+    internal static unsafe void ReleaseHandle(Handle_TopLoc_SListNodeOfItemLocation* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     /// <summary>
-    /// Copies the pointer to the first node and then hands the list itself to een as a base handle.
+    /// Copies the pointer to the first node and then hands the list itself to AddHolder as a base handle.
     /// This relies on myFirst sitting at the start of the list.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe TopLoc_SListOfItemLocation* cyf(TopLoc_SListOfItemLocation* b, TopLoc_SListOfItemLocation* Other)
+    internal static unsafe TopLoc_SListOfItemLocation* AssignItemList(TopLoc_SListOfItemLocation* b, TopLoc_SListOfItemLocation* Other)
     {
         b->myFirst.@object = Other->myFirst.@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     /// <summary>
-    /// Releases only when the list's first node is set. An empty list never reaches eem.
+    /// Releases only when the list's first node is set. An empty list never reaches RemoveHolder.
     /// </summary>
-    internal static unsafe void cyg(TopLoc_SListOfItemLocation* b)
+    internal static unsafe void ReleaseItemList(TopLoc_SListOfItemLocation* b)
     {
         if (b->myFirst.@object != null)
         {
-            eem((Handle_Standard_Transient*)b);
+            RemoveHolder((Handle_Standard_Transient*)b);
         }
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopLoc_Datum3D* cyh(Handle_TopLoc_Datum3D* b, Handle_TopLoc_Datum3D* aHandle)
+    internal static unsafe Handle_TopLoc_Datum3D* AssignHandle(Handle_TopLoc_Datum3D* b, Handle_TopLoc_Datum3D* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_Failure* cyj(Handle_Standard_Failure* b, Handle_Standard_Failure* aHandle)
+    internal static unsafe Handle_Standard_Failure* AssignHandle(Handle_Standard_Failure* b, Handle_Standard_Failure* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_Type* cyk(Handle_Standard_Type* b, Handle_Standard_Type* aHandle)
+    internal static unsafe Handle_Standard_Type* AssignHandle(Handle_Standard_Type* b, Handle_Standard_Type* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void cyl(Standard_Type* b, std.gy* s)
+    internal static unsafe void PrintTypeName(Standard_Type* b, std.gy* s)
     {
-        eel(b, s);
+        WriteTypeName(b, s);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_DomainError* cym(Handle_Standard_DomainError* b, Handle_Standard_DomainError* aHandle)
+    internal static unsafe Handle_Standard_DomainError* AssignHandle(Handle_Standard_DomainError* b, Handle_Standard_DomainError* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void cyn(Handle_Standard_Failure* b)
+    internal static unsafe void ReleaseHandle(Handle_Standard_Failure* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_RangeError* cyo(Handle_Standard_RangeError* b, Handle_Standard_RangeError* aHandle)
+    internal static unsafe Handle_Standard_RangeError* AssignHandle(Handle_Standard_RangeError* b, Handle_Standard_RangeError* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void cyp(Handle_Standard_DomainError* b)
+    internal static unsafe void ReleaseHandle(Handle_Standard_DomainError* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_OutOfRange* cyq(Handle_Standard_OutOfRange* b, Handle_Standard_OutOfRange* aHandle)
+    internal static unsafe Handle_Standard_OutOfRange* AssignHandle(Handle_Standard_OutOfRange* b, Handle_Standard_OutOfRange* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void cyr(Handle_Standard_RangeError* b)
+    internal static unsafe void ReleaseHandle(Handle_Standard_RangeError* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_ConstructionError* cys(Handle_Standard_ConstructionError* b, Handle_Standard_ConstructionError* aHandle)
+    internal static unsafe Handle_Standard_ConstructionError* AssignHandle(Handle_Standard_ConstructionError* b, Handle_Standard_ConstructionError* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
@@ -390,565 +390,565 @@ internal partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_gp_VectorWithNullMagnitude* cyx(Handle_gp_VectorWithNullMagnitude* b, Handle_gp_VectorWithNullMagnitude* aHandle)
+    internal static unsafe Handle_gp_VectorWithNullMagnitude* AssignHandle(Handle_gp_VectorWithNullMagnitude* b, Handle_gp_VectorWithNullMagnitude* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TCollection_MapNode* cyy(Handle_TCollection_MapNode* b, Handle_TCollection_MapNode* aHandle)
+    internal static unsafe Handle_TCollection_MapNode* AssignHandle(Handle_TCollection_MapNode* b, Handle_TCollection_MapNode* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_ListNodeOfListOfShape* cyz(Handle_TopoDS_ListNodeOfListOfShape* b, Handle_TopoDS_ListNodeOfListOfShape* aHandle)
+    internal static unsafe Handle_TopoDS_ListNodeOfListOfShape* AssignHandle(Handle_TopoDS_ListNodeOfListOfShape* b, Handle_TopoDS_ListNodeOfListOfShape* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void cza(Handle_TCollection_MapNode* b)
+    internal static unsafe void ReleaseHandle(Handle_TCollection_MapNode* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
-    internal static unsafe void czc(Handle_TopoDS_TShape* b)
+    internal static unsafe void ReleaseHandle(Handle_TopoDS_TShape* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     /// <summary>
-    /// Copies myNext and then passes the whole location to een as a base handle, so myNext must sit
+    /// Copies myNext and then passes the whole location to AddHolder as a base handle, so myNext must sit
     /// where a handle's pointer does.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe TopLoc_Location* czd(TopLoc_Location* b, TopLoc_Location* A_0)
+    internal static unsafe TopLoc_Location* AssignLocation(TopLoc_Location* b, TopLoc_Location* A_0)
     {
         b->myNext = A_0->myNext;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_Application* czf(Handle_CDM_Application* b, Handle_CDM_Application* aHandle)
+    internal static unsafe Handle_CDM_Application* AssignHandle(Handle_CDM_Application* b, Handle_CDM_Application* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDF_Application* czg(Handle_CDF_Application* b, Handle_CDF_Application* aHandle)
+    internal static unsafe Handle_CDF_Application* AssignHandle(Handle_CDF_Application* b, Handle_CDF_Application* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void czh(Handle_CDM_Application* b)
+    internal static unsafe void ReleaseHandle(Handle_CDM_Application* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDocStd_Application* czi(Handle_TDocStd_Application* b, Handle_TDocStd_Application* aHandle)
+    internal static unsafe Handle_TDocStd_Application* AssignHandle(Handle_TDocStd_Application* b, Handle_TDocStd_Application* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void czj(Handle_CDF_Application* b)
+    internal static unsafe void ReleaseHandle(Handle_CDF_Application* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_XCAFApp_Application* czk(Handle_XCAFApp_Application* b, Handle_XCAFApp_Application* aHandle)
+    internal static unsafe Handle_XCAFApp_Application* AssignHandle(Handle_XCAFApp_Application* b, Handle_XCAFApp_Application* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void czl(Handle_TDocStd_Application* b)
+    internal static unsafe void ReleaseHandle(Handle_TDocStd_Application* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Resource_Manager* czm(Handle_Resource_Manager* b, Handle_Resource_Manager* aHandle)
+    internal static unsafe Handle_Resource_Manager* AssignHandle(Handle_Resource_Manager* b, Handle_Resource_Manager* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_Document* czn(Handle_CDM_Document* b, Handle_CDM_Document* aHandle)
-    {
-        b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_MetaData* czo(Handle_CDM_MetaData* b, Handle_CDM_MetaData* aHandle)
+    internal static unsafe Handle_CDM_Document* AssignHandle(Handle_CDM_Document* b, Handle_CDM_Document* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_MessageDriver* czp(Handle_CDM_MessageDriver* b, Handle_CDM_MessageDriver* aHandle)
+    internal static unsafe Handle_CDM_MetaData* AssignHandle(Handle_CDM_MetaData* b, Handle_CDM_MetaData* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_PCDM_Reader* czq(Handle_PCDM_Reader* b, Handle_PCDM_Reader* aHandle)
+    internal static unsafe Handle_CDM_MessageDriver* AssignHandle(Handle_CDM_MessageDriver* b, Handle_CDM_MessageDriver* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDocStd_Document* czr(Handle_TDocStd_Document* b, Handle_TDocStd_Document* aHandle)
+    internal static unsafe Handle_PCDM_Reader* AssignHandle(Handle_PCDM_Reader* b, Handle_PCDM_Reader* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void czs(Handle_CDM_Document* b)
-    {
-        eem((Handle_Standard_Transient*)b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_Data* czt(Handle_TDF_Data* b, Handle_TDF_Data* aHandle)
-    {
-        b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void czu(TCollection_AsciiString* b)
-    {
-        eei(b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_Delta* czv(Handle_TDF_Delta* b, Handle_TDF_Delta* aHandle)
-    {
-        b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_ListNodeOfDeltaList* czy(Handle_TDF_ListNodeOfDeltaList* b, Handle_TDF_ListNodeOfDeltaList* aHandle)
+    internal static unsafe Handle_TDocStd_Document* AssignHandle(Handle_TDocStd_Document* b, Handle_TDocStd_Document* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
+        return b;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_CDM_Document* b)
+    {
+        RemoveHolder((Handle_Standard_Transient*)b);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_TDF_Data* AssignHandle(Handle_TDF_Data* b, Handle_TDF_Data* aHandle)
+    {
+        b->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)b);
+        return b;
+    }
+
+    internal static unsafe void ReleaseAsciiString(TCollection_AsciiString* b)
+    {
+        FreeAsciiString(b);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_TDF_Delta* AssignHandle(Handle_TDF_Delta* b, Handle_TDF_Delta* aHandle)
+    {
+        b->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TCollection_SeqNode* czz(Handle_TCollection_SeqNode* b, Handle_TCollection_SeqNode* aHandle)
+    internal static unsafe Handle_TDF_ListNodeOfDeltaList* AssignHandle(Handle_TDF_ListNodeOfDeltaList* b, Handle_TDF_ListNodeOfDeltaList* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* daa(Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* b, Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* aHandle)
+    internal static unsafe Handle_TCollection_SeqNode* AssignHandle(Handle_TCollection_SeqNode* b, Handle_TCollection_SeqNode* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void dab(Handle_TCollection_SeqNode* b)
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* AssignHandle(Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* b, Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* aHandle)
     {
-        eem((Handle_Standard_Transient*)b);
+        b->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)b);
+        return b;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TCollection_SeqNode* b)
+    {
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     /// <summary>
-    /// eee runs on the target before eef copies from Other. Reversing them would run eee after the
+    /// ClearSequence runs on the target before AppendStringCopies copies from Other. Reversing them would run ClearSequence after the
     /// copy and so affect the copied contents.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe TColStd_SequenceOfExtendedString* dac(TColStd_SequenceOfExtendedString* b, TColStd_SequenceOfExtendedString* Other)
+    internal static unsafe TColStd_SequenceOfExtendedString* AssignSequence(TColStd_SequenceOfExtendedString* b, TColStd_SequenceOfExtendedString* Other)
     {
-        eee((TCollection_BaseSequence*)b);
-        eef(b, Other);
+        ClearSequence((TCollection_BaseSequence*)b);
+        AppendStringCopies(b, Other);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_Reference* dad(Handle_CDM_Reference* b, Handle_CDM_Reference* aHandle)
+    internal static unsafe Handle_CDM_Reference* AssignHandle(Handle_CDM_Reference* b, Handle_CDM_Reference* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_ListNodeOfListOfReferences* dae(Handle_CDM_ListNodeOfListOfReferences* b, Handle_CDM_ListNodeOfListOfReferences* aHandle)
+    internal static unsafe Handle_CDM_ListNodeOfListOfReferences* AssignHandle(Handle_CDM_ListNodeOfListOfReferences* b, Handle_CDM_ListNodeOfListOfReferences* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDocStd_CompoundDelta* daf(Handle_TDocStd_CompoundDelta* b, Handle_TDocStd_CompoundDelta* aHandle)
+    internal static unsafe Handle_TDocStd_CompoundDelta* AssignHandle(Handle_TDocStd_CompoundDelta* b, Handle_TDocStd_CompoundDelta* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void dag(Handle_TDF_Delta* b)
+    internal static unsafe void ReleaseHandle(Handle_TDF_Delta* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TColStd_ListNodeOfListOfInteger* dah(Handle_TColStd_ListNodeOfListOfInteger* b, Handle_TColStd_ListNodeOfListOfInteger* aHandle)
+    internal static unsafe Handle_TColStd_ListNodeOfListOfInteger* AssignHandle(Handle_TColStd_ListNodeOfListOfInteger* b, Handle_TColStd_ListNodeOfListOfInteger* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_NCollection_BaseAllocator* dai(Handle_NCollection_BaseAllocator* b, Handle_NCollection_BaseAllocator* aHandle)
-    {
-        b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_Attribute* daj(Handle_TDF_Attribute* b, Handle_TDF_Attribute* aHandle)
+    internal static unsafe Handle_NCollection_BaseAllocator* AssignHandle(Handle_NCollection_BaseAllocator* b, Handle_NCollection_BaseAllocator* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_AttributeDelta* dak(Handle_TDF_AttributeDelta* b, Handle_TDF_AttributeDelta* aHandle)
+    internal static unsafe Handle_TDF_Attribute* AssignHandle(Handle_TDF_Attribute* b, Handle_TDF_Attribute* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DeltaOnAddition* dal(Handle_TDF_DeltaOnAddition* b, Handle_TDF_DeltaOnAddition* aHandle)
+    internal static unsafe Handle_TDF_AttributeDelta* AssignHandle(Handle_TDF_AttributeDelta* b, Handle_TDF_AttributeDelta* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void dam(Handle_TDF_AttributeDelta* b)
-    {
-        eem((Handle_Standard_Transient*)b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DeltaOnForget* dan(Handle_TDF_DeltaOnForget* b, Handle_TDF_DeltaOnForget* aHandle)
-    {
-        b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DeltaOnResume* dao(Handle_TDF_DeltaOnResume* b, Handle_TDF_DeltaOnResume* aHandle)
+    internal static unsafe Handle_TDF_DeltaOnAddition* AssignHandle(Handle_TDF_DeltaOnAddition* b, Handle_TDF_DeltaOnAddition* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
+        return b;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TDF_AttributeDelta* b)
+    {
+        RemoveHolder((Handle_Standard_Transient*)b);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_TDF_DeltaOnForget* AssignHandle(Handle_TDF_DeltaOnForget* b, Handle_TDF_DeltaOnForget* aHandle)
+    {
+        b->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DeltaOnModification* dap(Handle_TDF_DeltaOnModification* b, Handle_TDF_DeltaOnModification* aHandle)
+    internal static unsafe Handle_TDF_DeltaOnResume* AssignHandle(Handle_TDF_DeltaOnResume* b, Handle_TDF_DeltaOnResume* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DeltaOnRemoval* daq(Handle_TDF_DeltaOnRemoval* b, Handle_TDF_DeltaOnRemoval* aHandle)
+    internal static unsafe Handle_TDF_DeltaOnModification* AssignHandle(Handle_TDF_DeltaOnModification* b, Handle_TDF_DeltaOnModification* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_RelocationTable* dar(Handle_TDF_RelocationTable* b, Handle_TDF_RelocationTable* aHandle)
+    internal static unsafe Handle_TDF_DeltaOnRemoval* AssignHandle(Handle_TDF_DeltaOnRemoval* b, Handle_TDF_DeltaOnRemoval* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DataSet* das(Handle_TDF_DataSet* b, Handle_TDF_DataSet* aHandle)
+    internal static unsafe Handle_TDF_RelocationTable* AssignHandle(Handle_TDF_RelocationTable* b, Handle_TDF_RelocationTable* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_TagSource* dat(Handle_TDF_TagSource* b, Handle_TDF_TagSource* aHandle)
+    internal static unsafe Handle_TDF_DataSet* AssignHandle(Handle_TDF_DataSet* b, Handle_TDF_DataSet* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void dau(Handle_TDF_Attribute* b)
-    {
-        eem((Handle_Standard_Transient*)b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_XCAFDoc_ShapeTool* dax(Handle_XCAFDoc_ShapeTool* b, Handle_XCAFDoc_ShapeTool* aHandle)
-    {
-        b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* day(Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* b, Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* aHandle)
+    internal static unsafe Handle_TDF_TagSource* AssignHandle(Handle_TDF_TagSource* b, Handle_TDF_TagSource* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
+        return b;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TDF_Attribute* b)
+    {
+        RemoveHolder((Handle_Standard_Transient*)b);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_XCAFDoc_ShapeTool* AssignHandle(Handle_XCAFDoc_ShapeTool* b, Handle_XCAFDoc_ShapeTool* aHandle)
+    {
+        b->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)b);
+        return b;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* AssignHandle(Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* b, Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* aHandle)
+    {
+        b->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     /// <summary>
-    /// eed is given true here. The flag's effect is decided inside eed.
+    /// ClearShapeLabelMap is given true here. The flag's effect is decided inside ClearShapeLabelMap.
     /// </summary>
-    internal static unsafe void daz(XCAFDoc_DataMapOfShapeLabel* b)
+    internal static unsafe void ReleaseShapeLabelMap(XCAFDoc_DataMapOfShapeLabel* b)
     {
-        eed(b, true);
+        ClearShapeLabelMap(b, true);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_XCAFDoc_GraphNode* dba(Handle_XCAFDoc_GraphNode* b, Handle_XCAFDoc_GraphNode* aHandle)
+    internal static unsafe Handle_XCAFDoc_GraphNode* AssignHandle(Handle_XCAFDoc_GraphNode* b, Handle_XCAFDoc_GraphNode* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_XCAFDoc_ColorTool* dbb(Handle_XCAFDoc_ColorTool* b, Handle_XCAFDoc_ColorTool* aHandle)
+    internal static unsafe Handle_XCAFDoc_ColorTool* AssignHandle(Handle_XCAFDoc_ColorTool* b, Handle_XCAFDoc_ColorTool* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TWire* dbc(Handle_TopoDS_TWire* b, Handle_TopoDS_TWire* aHandle)
+    internal static unsafe Handle_TopoDS_TWire* AssignHandle(Handle_TopoDS_TWire* b, Handle_TopoDS_TWire* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TShell* dbd(Handle_TopoDS_TShell* b, Handle_TopoDS_TShell* aHandle)
+    internal static unsafe Handle_TopoDS_TShell* AssignHandle(Handle_TopoDS_TShell* b, Handle_TopoDS_TShell* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TSolid* dbe(Handle_TopoDS_TSolid* b, Handle_TopoDS_TSolid* aHandle)
+    internal static unsafe Handle_TopoDS_TSolid* AssignHandle(Handle_TopoDS_TSolid* b, Handle_TopoDS_TSolid* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TCompSolid* dbf(Handle_TopoDS_TCompSolid* b, Handle_TopoDS_TCompSolid* aHandle)
+    internal static unsafe Handle_TopoDS_TCompSolid* AssignHandle(Handle_TopoDS_TCompSolid* b, Handle_TopoDS_TCompSolid* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TCompound* dbg(Handle_TopoDS_TCompound* b, Handle_TopoDS_TCompound* aHandle)
+    internal static unsafe Handle_TopoDS_TCompound* AssignHandle(Handle_TopoDS_TCompound* b, Handle_TopoDS_TCompound* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Geom_Geometry* dbh(Handle_Geom_Geometry* b, Handle_Geom_Geometry* aHandle)
+    internal static unsafe Handle_Geom_Geometry* AssignHandle(Handle_Geom_Geometry* b, Handle_Geom_Geometry* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Geom_Surface* dbi(Handle_Geom_Surface* b, Handle_Geom_Surface* aHandle)
+    internal static unsafe Handle_Geom_Surface* AssignHandle(Handle_Geom_Surface* b, Handle_Geom_Surface* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void dbj(Handle_Geom_Geometry* b)
+    internal static unsafe void ReleaseHandle(Handle_Geom_Geometry* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Poly_Triangulation* dbk(Handle_Poly_Triangulation* b, Handle_Poly_Triangulation* aHandle)
+    internal static unsafe Handle_Poly_Triangulation* AssignHandle(Handle_Poly_Triangulation* b, Handle_Poly_Triangulation* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Geom_Curve* dbl(Handle_Geom_Curve* b, Handle_Geom_Curve* aHandle)
-    {
-        b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Poly_Polygon3D* dbm(Handle_Poly_Polygon3D* b, Handle_Poly_Polygon3D* aHandle)
+    internal static unsafe Handle_Geom_Curve* AssignHandle(Handle_Geom_Curve* b, Handle_Geom_Curve* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Poly_PolygonOnTriangulation* dbn(Handle_Poly_PolygonOnTriangulation* b, Handle_Poly_PolygonOnTriangulation* aHandle)
+    internal static unsafe Handle_Poly_Polygon3D* AssignHandle(Handle_Poly_Polygon3D* b, Handle_Poly_Polygon3D* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Geom2d_Geometry* dbo(Handle_Geom2d_Geometry* b, Handle_Geom2d_Geometry* aHandle)
+    internal static unsafe Handle_Poly_PolygonOnTriangulation* AssignHandle(Handle_Poly_PolygonOnTriangulation* b, Handle_Poly_PolygonOnTriangulation* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Geom2d_Curve* dbp(Handle_Geom2d_Curve* b, Handle_Geom2d_Curve* aHandle)
+    internal static unsafe Handle_Geom2d_Geometry* AssignHandle(Handle_Geom2d_Geometry* b, Handle_Geom2d_Geometry* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void dbq(Handle_Geom2d_Geometry* b)
-    {
-        eem((Handle_Standard_Transient*)b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Poly_Polygon2D* dbr(Handle_Poly_Polygon2D* b, Handle_Poly_Polygon2D* aHandle)
-    {
-        b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TFace* dbs(Handle_TopoDS_TFace* b, Handle_TopoDS_TFace* aHandle)
+    internal static unsafe Handle_Geom2d_Curve* AssignHandle(Handle_Geom2d_Curve* b, Handle_Geom2d_Curve* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
+        return b;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_Geom2d_Geometry* b)
+    {
+        RemoveHolder((Handle_Standard_Transient*)b);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_Poly_Polygon2D* AssignHandle(Handle_Poly_Polygon2D* b, Handle_Poly_Polygon2D* aHandle)
+    {
+        b->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_BRep_TFace* dbt(Handle_BRep_TFace* b, Handle_BRep_TFace* aHandle)
+    internal static unsafe Handle_TopoDS_TFace* AssignHandle(Handle_TopoDS_TFace* b, Handle_TopoDS_TFace* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void dbu(Handle_TopoDS_TFace* b)
-    {
-        eem((Handle_Standard_Transient*)b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TVertex* dbv(Handle_TopoDS_TVertex* b, Handle_TopoDS_TVertex* aHandle)
-    {
-        b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_BRep_TVertex* dbw(Handle_BRep_TVertex* b, Handle_BRep_TVertex* aHandle)
+    internal static unsafe Handle_BRep_TFace* AssignHandle(Handle_BRep_TFace* b, Handle_BRep_TFace* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
-    internal static unsafe void dbx(Handle_TopoDS_TVertex* b)
+    internal static unsafe void ReleaseHandle(Handle_TopoDS_TFace* b)
     {
-        eem((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)b);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_BRep_PointRepresentation* dby(Handle_BRep_PointRepresentation* b, Handle_BRep_PointRepresentation* aHandle)
+    internal static unsafe Handle_TopoDS_TVertex* AssignHandle(Handle_TopoDS_TVertex* b, Handle_TopoDS_TVertex* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_BRep_ListNodeOfListOfPointRepresentation* dbz(Handle_BRep_ListNodeOfListOfPointRepresentation* b, Handle_BRep_ListNodeOfListOfPointRepresentation* aHandle)
+    internal static unsafe Handle_BRep_TVertex* AssignHandle(Handle_BRep_TVertex* b, Handle_BRep_TVertex* aHandle)
     {
         b->@object = aHandle->@object;
-        een((Handle_Standard_Transient*)b);
+        AddHolder((Handle_Standard_Transient*)b);
+        return b;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TopoDS_TVertex* b)
+    {
+        RemoveHolder((Handle_Standard_Transient*)b);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_BRep_PointRepresentation* AssignHandle(Handle_BRep_PointRepresentation* b, Handle_BRep_PointRepresentation* aHandle)
+    {
+        b->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)b);
+        return b;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_BRep_ListNodeOfListOfPointRepresentation* AssignHandle(Handle_BRep_ListNodeOfListOfPointRepresentation* b, Handle_BRep_ListNodeOfListOfPointRepresentation* aHandle)
+    {
+        b->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)b);
         return b;
     }
 

@@ -13,19 +13,19 @@ public unsafe class ConverterPart003Tests
         shape->myCount = 0;
         Handle_TopoDS_TShape first = default, second = default;
         first.@object = shape;
-        Module1.een((Handle_Standard_Transient*)&first);
+        Module1.AddHolder((Handle_Standard_Transient*)&first);
 
-        Module1.cya(&second, &first);
+        Module1.AssignHandle(&second, &first);
         Assert.True(second.@object == shape);
         Assert.Equal(2, shape->myCount);
 
-        Module1.czc(&first);
+        Module1.ReleaseHandle(&first);
         Assert.True(first.@object == null);
         Assert.Equal(1, shape->myCount);
 
-        Module1.czc(&second);
+        Module1.ReleaseHandle(&second);
         Assert.True(second.@object == null);
-        Assert.Equal(1u, Module1.cxy((Handle_Standard_Transient*)&second));
+        Assert.Equal(1u, Module1.IsNullHandle((Handle_Standard_Transient*)&second));
     }
 
     // Stores an exception as its only holder, as make_exception_ptr does.

@@ -3,7 +3,7 @@
 // Standard.cs). The typed handles keep that pointer first so they can pass as the base handle.
 
 /// <summary>
-/// The base handle: shares one counted object; een counts a new holder, eem releases it.
+/// The base handle: shares one counted object; AddHolder counts a new holder, RemoveHolder releases it.
 /// </summary>
 internal unsafe struct Handle_Standard_Transient
 {

@@ -1,7 +1,8 @@
 // Stand-in for the OpenCASCADE kernel pieces the converter names: the counted object behind a
 // handle (Standard_Transient), Standard_Type, TCollection_AsciiString, the sequence of extended
 // strings, TopLoc_Location and its item list, XCAFDoc_DataMapOfShapeLabel and gp_XYZ, with the
-// functions een, eem, eer, eel, eei, eee, eef and eed that the handle copies, releases and
+// functions AddHolder, RemoveHolder, FreeKernelMemory, WriteTypeName, FreeAsciiString,
+// ClearSequence, AppendStringCopies and ClearShapeLabelMap that the handle copies, releases and
 // destructors of part 003 call. Memory comes from Module1.@new and goes back through delete.
 using System;
 
@@ -107,7 +108,7 @@ internal partial class Module1
     /// <summary>
     /// Counts the handle as one more holder of its object; an empty handle counts nothing.
     /// </summary>
-    internal static unsafe void een(Handle_Standard_Transient* b)
+    internal static unsafe void AddHolder(Handle_Standard_Transient* b)
     {
         if (b->@object != null)
         {
@@ -119,20 +120,20 @@ internal partial class Module1
     /// Ends the handle's hold: the object loses one holder and is freed when none is left. The
     /// handle is empty afterwards.
     /// </summary>
-    internal static unsafe void eem(Handle_Standard_Transient* b)
+    internal static unsafe void RemoveHolder(Handle_Standard_Transient* b)
     {
         Standard_Transient* obj = b->@object;
         b->@object = null;
         if (obj != null && --obj->myCount == 0)
         {
-            eer(obj);
+            FreeKernelMemory(obj);
         }
     }
 
     /// <summary>
     /// Gives a block of the kernel's memory back.
     /// </summary>
-    internal static unsafe void eer(void* theAddress)
+    internal static unsafe void FreeKernelMemory(void* theAddress)
     {
         delete(theAddress);
     }
@@ -140,7 +141,7 @@ internal partial class Module1
     /// <summary>
     /// Writes the type's name to the stream.
     /// </summary>
-    internal static unsafe void eel(Standard_Type* b, std.gy* s)
+    internal static unsafe void WriteTypeName(Standard_Type* b, std.gy* s)
     {
         s->writer.Write(new string(b->myName));
     }
@@ -148,7 +149,7 @@ internal partial class Module1
     /// <summary>
     /// Frees the string's characters and leaves it empty.
     /// </summary>
-    internal static unsafe void eei(TCollection_AsciiString* b)
+    internal static unsafe void FreeAsciiString(TCollection_AsciiString* b)
     {
         delete(b->mystring);
         b->mystring = null;
@@ -158,7 +159,7 @@ internal partial class Module1
     /// <summary>
     /// Empties the sequence, freeing every node and the value it owns.
     /// </summary>
-    internal static unsafe void eee(TCollection_BaseSequence* b)
+    internal static unsafe void ClearSequence(TCollection_BaseSequence* b)
     {
         TCollection_SeqNode* node = b->FirstItem;
         while (node != null)
@@ -176,7 +177,7 @@ internal partial class Module1
     /// <summary>
     /// Appends a copy of each string of Other, in order, to the sequence.
     /// </summary>
-    internal static unsafe void eef(TColStd_SequenceOfExtendedString* b, TColStd_SequenceOfExtendedString* Other)
+    internal static unsafe void AppendStringCopies(TColStd_SequenceOfExtendedString* b, TColStd_SequenceOfExtendedString* Other)
     {
         for (TCollection_SeqNode* from = Other->seq.FirstItem; from != null; from = from->Next)
         {
@@ -209,7 +210,7 @@ internal partial class Module1
     /// <summary>
     /// Empties the map, freeing every node; when freeBuckets is true the bucket array goes too.
     /// </summary>
-    internal static unsafe void eed(XCAFDoc_DataMapOfShapeLabel* b, bool freeBuckets)
+    internal static unsafe void ClearShapeLabelMap(XCAFDoc_DataMapOfShapeLabel* b, bool freeBuckets)
     {
         for (int bucket = 0; b->myData != null && bucket < b->myNbBuckets; bucket++)
         {
