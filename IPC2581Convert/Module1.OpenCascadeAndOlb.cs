@@ -6,7 +6,7 @@ internal partial class Module1
     /// Hands the exception pointer to the runtime's destroy routine, which ends its hold on the
     /// stored exception.
     /// </summary>
-    internal static unsafe void cuo(std.exception_ptr* b)
+    internal static unsafe void ReleaseExceptionPtr(std.exception_ptr* b)
     {
         __ExceptionPtrDestroy(b);
     }
@@ -16,7 +16,7 @@ internal partial class Module1
     /// target is returned so assignments can be chained.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.exception_ptr* cup(std.exception_ptr* b, std.exception_ptr* _Rhs)
+    internal static unsafe std.exception_ptr* AssignExceptionPtr(std.exception_ptr* b, std.exception_ptr* _Rhs)
     {
         __ExceptionPtrCopy(b, _Rhs);
         return b;
@@ -25,7 +25,7 @@ internal partial class Module1
     /// <summary>
     /// Copies only the container link. Any other iterator fields of b are left as they were.
     /// </summary>
-    internal static unsafe std._Iterator_base12* cut(std._Iterator_base12* b, std._Iterator_base12* _Right)
+    internal static unsafe std._Iterator_base12* CopyContainerLink(std._Iterator_base12* b, std._Iterator_base12* _Right)
     {
         b->_Mycont = _Right->_Mycont;
         return b;
@@ -36,7 +36,7 @@ internal partial class Module1
     /// place. For example, 90 turns (1, 0) into about (0, 1), with a tiny floating-point residue
     /// instead of an exact 0. A negative angle rotates clockwise, and 0 leaves the point unchanged.
     /// </summary>
-    internal static unsafe void cuu(double* x, double* y, double* dAngleInDegree)
+    internal static unsafe void RotateAboutOrigin(double* x, double* y, double* dAngleInDegree)
     {
         double cd;
         double sd;
@@ -61,7 +61,7 @@ internal partial class Module1
     /// <summary>
     /// Turns IsEqual's result into a flag: 1 when IsEqual returns 0, and 0 for any other value.
     /// </summary>
-    internal static unsafe int cvb(CMaxMinInfo* b, CMaxMinInfo* rhs)
+    internal static unsafe int IsUnequal(CMaxMinInfo* b, CMaxMinInfo* rhs)
     {
         if (IsEqual(b, rhs) == 0)
         {
@@ -77,7 +77,7 @@ internal partial class Module1
     /// Returns 1 only when IsSame reports 0 for two distinct objects. Passing the same pointer twice
     /// always returns 0 without calling IsSame.
     /// </summary>
-    internal static unsafe int cvi(CMaxMinInfo* b, CMaxMinInfo* rhs)
+    internal static unsafe int IsNotSame(CMaxMinInfo* b, CMaxMinInfo* rhs)
     {
         // Comparing the two addresses first means IsSame is never asked to compare an object with
         // itself.
@@ -100,12 +100,12 @@ internal partial class Module1
     /// Passes the same delta three times, so Inflate receives one equal amount for each of its three
     /// arguments.
     /// </summary>
-    internal static unsafe void cvn(CMaxMinInfo* b, double* dDelta)
+    internal static unsafe void InflateEvenly(CMaxMinInfo* b, double* dDelta)
     {
         Inflate(b, dDelta, dDelta, dDelta);
     }
 
-    internal static unsafe void cvt(CMaxMinInfo* b)
+    internal static unsafe void NoOpMaxMinInfo(CMaxMinInfo* b)
     {
     }
 
@@ -121,7 +121,7 @@ internal partial class Module1
     /// <summary>
     /// Always returns long.MaxValue as the upper bound.
     /// </summary>
-    internal static long cwb()
+    internal static long MaxLongValue()
     {
         return long.MaxValue;
     }
@@ -129,29 +129,29 @@ internal partial class Module1
     /// <summary>
     /// Allocates _Bytes through the ordinary new operator and not the placement overload above.
     /// </summary>
-    internal static unsafe void* cwd(ulong _Bytes)
+    internal static unsafe void* AllocateBytes(ulong _Bytes)
     {
         return @new(_Bytes);
     }
 
-    internal static unsafe void cwf(std._Container_base0* b)
+    internal static unsafe void NoOpContainerBase(std._Container_base0* b)
     {
     }
 
-    internal static unsafe void cwg(std._Container_base0* b, std._Container_base0* A_0)
+    internal static unsafe void NoOpContainerBase(std._Container_base0* b, std._Container_base0* A_0)
     {
     }
 
-    internal static unsafe void cwh(std._Container_base0* b, std._Fake_allocator* A_0)
+    internal static unsafe void NoOpContainerBase(std._Container_base0* b, std._Fake_allocator* A_0)
     {
     }
 
-    internal static unsafe global::std._Fake_proxy_ptr_impl* cwi(std._Fake_proxy_ptr_impl* b, std._Fake_allocator* A_0, std._Container_base0* A_1)
+    internal static unsafe global::std._Fake_proxy_ptr_impl* InitFakeProxy(std._Fake_proxy_ptr_impl* b, std._Fake_allocator* A_0, std._Container_base0* A_1)
     {
         return b;
     }
 
-    internal static unsafe void cwj(std._Fake_proxy_ptr_impl* b)
+    internal static unsafe void NoOpFakeProxy(std._Fake_proxy_ptr_impl* b)
     {
     }
 

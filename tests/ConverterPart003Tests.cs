@@ -43,21 +43,21 @@ public unsafe class ConverterPart003Tests
         std.exception_ptr original = default, copy = default, other = default;
         Store(&original, error);
         Store(&other, new Exception("other"));
-        Module1.cup(&copy, &other);
+        Module1.AssignExceptionPtr(&copy, &other);
 
         // Assigning over a pointer that held another exception lets go of that one.
-        Module1.cup(&copy, &original);
+        Module1.AssignExceptionPtr(&copy, &original);
         Assert.Equal(1, *other._Refs);
         Assert.Equal(2, *original._Refs);
 
-        Module1.cuo(&original);
+        Module1.ReleaseExceptionPtr(&original);
         Assert.True(original._Refs == null);
         Assert.Same(error, System.Runtime.InteropServices.GCHandle.FromIntPtr(copy._Exception).Target);
 
-        Module1.cup(&copy, &copy);
+        Module1.AssignExceptionPtr(&copy, &copy);
         Assert.Equal(1, *copy._Refs);
-        Module1.cuo(&copy);
-        Module1.cuo(&other);
+        Module1.ReleaseExceptionPtr(&copy);
+        Module1.ReleaseExceptionPtr(&other);
         Assert.True(copy._Refs == null && copy._Exception == IntPtr.Zero);
     }
 
@@ -140,13 +140,13 @@ public unsafe class ConverterPart003Tests
         CMaxMinInfo box = new CMaxMinInfo { dMinX = 0, dMaxX = 1, dMinY = 0, dMaxY = 1, dMinZ = 0, dMaxZ = 1 };
         CMaxMinInfo near = box;
         near.dMaxX += 1e-9;
-        Assert.Equal(0, Module1.cvi(&box, &box));
-        Assert.Equal(0, Module1.cvi(&box, &near));
-        Assert.Equal(1, Module1.cvb(&box, &near));
-        Assert.Equal(0, Module1.cvb(&box, &box));
+        Assert.Equal(0, Module1.IsNotSame(&box, &box));
+        Assert.Equal(0, Module1.IsNotSame(&box, &near));
+        Assert.Equal(1, Module1.IsUnequal(&box, &near));
+        Assert.Equal(0, Module1.IsUnequal(&box, &box));
 
         double delta = 2;
-        Module1.cvn(&box, &delta);
+        Module1.InflateEvenly(&box, &delta);
         Assert.Equal(new[] { -2.0, 3.0, -2.0, 3.0, -2.0, 3.0 }, new[] { box.dMinX, box.dMaxX, box.dMinY, box.dMaxY, box.dMinZ, box.dMaxZ });
     }
 }
