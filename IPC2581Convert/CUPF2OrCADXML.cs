@@ -15,7 +15,7 @@ internal partial class Module1
     /// <summary>
     /// Sets the library's format version.
     /// </summary>
-    internal static void edy(Cadence_OrCAD_OLB.Lib xmlOrCAD, double dVersion)
+    internal static void SetLibraryVersion(Cadence_OrCAD_OLB.Lib xmlOrCAD, double dVersion)
     {
         xmlOrCAD.version = dVersion;
     }
@@ -23,7 +23,7 @@ internal partial class Module1
     /// <summary>
     /// Sets whether the library writes its version.
     /// </summary>
-    internal static void dxo(Cadence_OrCAD_OLB.Lib xmlOrCAD, bool bSpecified)
+    internal static void SetLibraryVersionSpecified(Cadence_OrCAD_OLB.Lib xmlOrCAD, bool bSpecified)
     {
         xmlOrCAD.versionSpecified = bSpecified;
     }

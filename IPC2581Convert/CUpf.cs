@@ -36,17 +36,17 @@ internal unsafe struct CXML2UPF
 
 internal partial class Module1
 {
-    internal static unsafe CUPPartGeneral* dxq(CUpf* b)
+    internal static unsafe CUPPartGeneral* GetPartGeneral(CUpf* b)
     {
         return &b->m_PartGeneral;
     }
 
-    internal static unsafe int efq(CUPPartGeneral* b)
+    internal static unsafe int GetMountType(CUPPartGeneral* b)
     {
         return b->m_nMountType;
     }
 
-    internal static unsafe int eft(CUPPartGeneral* b)
+    internal static unsafe int GetROHSType(CUPPartGeneral* b)
     {
         return b->m_nROHSType;
     }
@@ -54,52 +54,52 @@ internal partial class Module1
     /// <summary>
     /// Reads the manufacturing section: the mount and RoHS types go into the part's general data.
     /// </summary>
-    internal static unsafe void dmp(CXML2UPF* b, UPFXML.ManufacturingType pManufacturing)
+    internal static unsafe void ReadManufacturing(CXML2UPF* b, UPFXML.ManufacturingType pManufacturing)
     {
-        CUPPartGeneral* pGeneral = dxq(b->m_pUpf);
+        CUPPartGeneral* pGeneral = GetPartGeneral(b->m_pUpf);
         pGeneral->m_nMountType = (int)pManufacturing.MountType;
         pGeneral->m_nROHSType = (int)pManufacturing.ROHSType;
     }
 
     // The other sections hold nothing that the converter reads back from the model yet, so
     // their readers take nothing from them.
-    internal static unsafe void dml(CXML2UPF* b, UPFXML.PartGeneralType pPartGeneral)
+    internal static unsafe void ReadPartGeneral(CXML2UPF* b, UPFXML.PartGeneralType pPartGeneral)
     {
     }
 
-    internal static unsafe void dmm(CXML2UPF* b, UPFXML.LayersType pLayers)
+    internal static unsafe void ReadLayers(CXML2UPF* b, UPFXML.LayersType pLayers)
     {
     }
 
-    internal static unsafe void dmn(CXML2UPF* b, UPFXML.ElectricalType pElectrical)
+    internal static unsafe void ReadElectrical(CXML2UPF* b, UPFXML.ElectricalType pElectrical)
     {
     }
 
-    internal static unsafe void dmo(CXML2UPF* b, UPFXML.PackagesType pPackages)
+    internal static unsafe void ReadPackages(CXML2UPF* b, UPFXML.PackagesType pPackages)
     {
     }
 
-    internal static unsafe void dmq(CXML2UPF* b, UPFXML.LogicSymbolType pLogicSymbol)
+    internal static unsafe void ReadInnerLogicSymbol(CXML2UPF* b, UPFXML.LogicSymbolType pLogicSymbol)
     {
     }
 
-    internal static unsafe void dmr(CXML2UPF* b, UPFXML.FontsType pFonts)
+    internal static unsafe void ReadFonts(CXML2UPF* b, UPFXML.FontsType pFonts)
     {
     }
 
-    internal static unsafe void dms(CXML2UPF* b, UPFXML.PadsType pPads)
+    internal static unsafe void ReadPads(CXML2UPF* b, UPFXML.PadsType pPads)
     {
     }
 
-    internal static unsafe void dmt(CXML2UPF* b, UPFXML.PadstacksType pPadstacks)
+    internal static unsafe void ReadPadstacks(CXML2UPF* b, UPFXML.PadstacksType pPadstacks)
     {
     }
 
-    internal static unsafe void dmu(CXML2UPF* b, UPFXML.FootprintsType pFootprints)
+    internal static unsafe void ReadFootprints(CXML2UPF* b, UPFXML.FootprintsType pFootprints)
     {
     }
 
-    internal static unsafe void dmv(CXML2UPF* b, UPFXML.LogicSymbolType pLogicSymbol)
+    internal static unsafe void ReadLogicSymbol(CXML2UPF* b, UPFXML.LogicSymbolType pLogicSymbol)
     {
     }
 }

@@ -139,11 +139,11 @@ internal partial class Module1
 		if (pManufacturing != null)
 		{
 			// The first field of the converter holds the CUpf pointer, the same one GetUpf reads.
-			CUPPartGeneral* ptr = Module1.dxq(*(CUpf**)b);
+			CUPPartGeneral* ptr = Module1.GetPartGeneral(*(CUpf**)b);
 			// The integer codes are cast straight to the XML enums, so both sides must share the
 			// same numbering.
-			pManufacturing.MountType = (UPFXML.MountType)Module1.efq(ptr);
-			pManufacturing.ROHSType = (UPFXML.ROHSType)Module1.eft(ptr);
+			pManufacturing.MountType = (UPFXML.MountType)Module1.GetMountType(ptr);
+			pManufacturing.ROHSType = (UPFXML.ROHSType)Module1.GetROHSType(ptr);
 			return 1;
 		}
 		return 0;
@@ -162,47 +162,47 @@ internal partial class Module1
 		{
 			if (pUpf.Upf.PartGeneral != null)
 			{
-				Module1.dml(b, pUpf.Upf.PartGeneral);
+				Module1.ReadPartGeneral(b, pUpf.Upf.PartGeneral);
 			}
 			if (pUpf.Fonts != null)
 			{
-				Module1.dmr(b, pUpf.Fonts);
+				Module1.ReadFonts(b, pUpf.Fonts);
 			}
 			if (pUpf.Pads != null)
 			{
-				Module1.dms(b, pUpf.Pads);
+				Module1.ReadPads(b, pUpf.Pads);
 			}
 			if (pUpf.Padstacks != null)
 			{
-				Module1.dmt(b, pUpf.Padstacks);
+				Module1.ReadPadstacks(b, pUpf.Padstacks);
 			}
 			if (pUpf.Footprints != null)
 			{
-				Module1.dmu(b, pUpf.Footprints);
+				Module1.ReadFootprints(b, pUpf.Footprints);
 			}
 			if (pUpf.LogicSymbol != null)
 			{
-				Module1.dmv(b, pUpf.LogicSymbol);
+				Module1.ReadLogicSymbol(b, pUpf.LogicSymbol);
 			}
 			if (pUpf.Upf.Layers != null)
 			{
-				Module1.dmm(b, pUpf.Upf.Layers);
+				Module1.ReadLayers(b, pUpf.Upf.Layers);
 			}
 			if (pUpf.Upf.Electrical != null)
 			{
-				Module1.dmn(b, pUpf.Upf.Electrical);
+				Module1.ReadElectrical(b, pUpf.Upf.Electrical);
 			}
 			if (pUpf.Upf.Packages != null)
 			{
-				Module1.dmo(b, pUpf.Upf.Packages);
+				Module1.ReadPackages(b, pUpf.Upf.Packages);
 			}
 			if (pUpf.Upf.Manufacturing != null)
 			{
-				Module1.dmp(b, pUpf.Upf.Manufacturing);
+				Module1.ReadManufacturing(b, pUpf.Upf.Manufacturing);
 			}
 			if (pUpf.Upf.LogicSymbol != null)
 			{
-				Module1.dmq(b, pUpf.Upf.LogicSymbol);
+				Module1.ReadInnerLogicSymbol(b, pUpf.Upf.LogicSymbol);
 			}
 		}
 		// The result is always 1; failures inside the section handlers are not reflected here.

@@ -955,16 +955,17 @@ internal partial class Module1
     /// <summary>
     /// Clears the library reference so later calls see it as unset.
     /// </summary>
-    internal static unsafe void dcb(CUPF2OrCADXML* b)
+    internal static unsafe void ClearOrCADLibrary(CUPF2OrCADXML* b)
     {
         b->m_xmlOrCAD = null;
     }
 
     /// <summary>
     /// Returns 0 at once when the argument is null. Otherwise it stores the library in m_xmlOrCAD
-    /// and returns 1 after setting 2.3 and true on it through edy and dxo.
+    /// and returns 1 after setting 2.3 and true on it through SetLibraryVersion and
+    /// SetLibraryVersionSpecified.
     /// </summary>
-    internal static unsafe int dcd(CUPF2OrCADXML* b, Cadence_OrCAD_OLB.Lib xmlOrCAD)
+    internal static unsafe int SetOrCADLibrary(CUPF2OrCADXML* b, Cadence_OrCAD_OLB.Lib xmlOrCAD)
     {
         if (xmlOrCAD is null)
         {
@@ -972,8 +973,8 @@ internal partial class Module1
         }
 
         b->m_xmlOrCAD = xmlOrCAD;
-        edy(b->m_xmlOrCAD, 2.3);
-        dxo(b->m_xmlOrCAD, true);
+        SetLibraryVersion(b->m_xmlOrCAD, 2.3);
+        SetLibraryVersionSpecified(b->m_xmlOrCAD, true);
         return 1;
     }
 
@@ -982,7 +983,7 @@ internal partial class Module1
     /// 1, 4 and 7 give 1, codes 2, 5 and 8 give 2, and codes 3, 6 and 9 give 3. For example, 5
     /// becomes case 4 and returns 2.
     /// </summary>
-    internal static unsafe int dcg(CUPF2OrCADXML* b, int nUDJustification)
+    internal static unsafe int GetJustificationColumn(CUPF2OrCADXML* b, int nUDJustification)
     {
         // Subtracting 1 makes the cases zero-based. Code 0, negative codes and codes above 9 all
         // fall to the default and return 0.
@@ -1008,7 +1009,7 @@ internal partial class Module1
     /// <summary>
     /// Returns a new, empty pin-bus element. The caller must fill in every field.
     /// </summary>
-    internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus ddb(CUPF2OrCADXML* b)
+    internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus CreateNormalViewPinBus(CUPF2OrCADXML* b)
     {
         Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus xmlPinScalar = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus();
 
@@ -1019,7 +1020,7 @@ internal partial class Module1
     /// Builds the clock flag for a scalar pin. Any nonzero input writes val = 1, and zero writes
     /// val = 0, so the XML only ever holds 0 or 1.
     /// </summary>
-    internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClock ddd(CUPF2OrCADXML* b, int bIsClock)
+    internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClock CreateNormalViewPinIsClock(CUPF2OrCADXML* b, int bIsClock)
     {
         Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClock xmlIsClock = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClock();
         Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClockDefn xmlIsClockDefn = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClockDefn();

@@ -67,16 +67,16 @@ public unsafe class ConverterPart003Tests
         CUPF2OrCADXML converter = default;
         var lib = new Cadence_OrCAD_OLB.Lib();
 
-        Assert.Equal(0, Module1.dcd(&converter, null));
+        Assert.Equal(0, Module1.SetOrCADLibrary(&converter, null));
         Assert.Null(converter.m_xmlOrCAD);
 
-        Assert.Equal(1, Module1.dcd(&converter, lib));
+        Assert.Equal(1, Module1.SetOrCADLibrary(&converter, lib));
         Assert.Same(lib, converter.m_xmlOrCAD);
         var writer = new StringWriter();
         new XmlSerializer(typeof(Cadence_OrCAD_OLB.Lib)).Serialize(writer, converter.m_xmlOrCAD);
         Assert.Contains("version=\"2.3\"", writer.ToString());
 
-        Module1.dcb(&converter);
+        Module1.ClearOrCADLibrary(&converter);
         Assert.Null(converter.m_xmlOrCAD);
     }
 
@@ -85,10 +85,10 @@ public unsafe class ConverterPart003Tests
     {
         CUPF2OrCADXML converter = default;
         Assert.Equal(new[] { 1, 0, 2, 1, 7 }, new[] { 0, 1, 2, 3, 5 }.Select(t => Module1.GetOrCADPinType(null, t)));
-        Assert.Equal(new[] { 0, 1, 2, 3, 1, 3, 0 }, new[] { 0, 1, 2, 3, 7, 9, 10 }.Select(j => Module1.dcg(null, j)));
+        Assert.Equal(new[] { 0, 1, 2, 3, 1, 3, 0 }, new[] { 0, 1, 2, 3, 7, 9, 10 }.Select(j => Module1.GetJustificationColumn(null, j)));
 
-        Assert.Equal(1, Module1.ddd(&converter, 4).Defn.val);
-        Assert.Equal(0, Module1.ddd(&converter, 0).Defn.val);
+        Assert.Equal(1, Module1.CreateNormalViewPinIsClock(&converter, 4).Defn.val);
+        Assert.Equal(0, Module1.CreateNormalViewPinIsClock(&converter, 0).Defn.val);
         Assert.Equal(1, Module1.CreateNormalViewPinIsDot(&converter, -1).Defn.val);
         Assert.Equal(0, Module1.CreateConvertViewPinIsGlobal(&converter, 0).Defn.val);
 
