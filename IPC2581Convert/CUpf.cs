@@ -36,70 +36,70 @@ internal unsafe struct CXML2UPF
 
 internal partial class Module1
 {
-    internal static unsafe CUPPartGeneral* GetPartGeneral(CUpf* b)
+    internal static unsafe CUPPartGeneral* GetPartGeneral(CUpf* self)
     {
-        return &b->m_PartGeneral;
+        return &self->m_PartGeneral;
     }
 
-    internal static unsafe int GetMountType(CUPPartGeneral* b)
+    internal static unsafe int GetMountType(CUPPartGeneral* self)
     {
-        return b->m_nMountType;
+        return self->m_nMountType;
     }
 
-    internal static unsafe int GetROHSType(CUPPartGeneral* b)
+    internal static unsafe int GetROHSType(CUPPartGeneral* self)
     {
-        return b->m_nROHSType;
+        return self->m_nROHSType;
     }
 
     /// <summary>
     /// Reads the manufacturing section: the mount and RoHS types go into the part's general data.
     /// </summary>
-    internal static unsafe void ReadManufacturing(CXML2UPF* b, UPFXML.ManufacturingType pManufacturing)
+    internal static unsafe void ReadManufacturing(CXML2UPF* self, UPFXML.ManufacturingType pManufacturing)
     {
-        CUPPartGeneral* pGeneral = GetPartGeneral(b->m_pUpf);
+        CUPPartGeneral* pGeneral = GetPartGeneral(self->m_pUpf);
         pGeneral->m_nMountType = (int)pManufacturing.MountType;
         pGeneral->m_nROHSType = (int)pManufacturing.ROHSType;
     }
 
     // The other sections hold nothing that the converter reads back from the model yet, so
     // their readers take nothing from them.
-    internal static unsafe void ReadPartGeneral(CXML2UPF* b, UPFXML.PartGeneralType pPartGeneral)
+    internal static unsafe void ReadPartGeneral(CXML2UPF* self, UPFXML.PartGeneralType pPartGeneral)
     {
     }
 
-    internal static unsafe void ReadLayers(CXML2UPF* b, UPFXML.LayersType pLayers)
+    internal static unsafe void ReadLayers(CXML2UPF* self, UPFXML.LayersType pLayers)
     {
     }
 
-    internal static unsafe void ReadElectrical(CXML2UPF* b, UPFXML.ElectricalType pElectrical)
+    internal static unsafe void ReadElectrical(CXML2UPF* self, UPFXML.ElectricalType pElectrical)
     {
     }
 
-    internal static unsafe void ReadPackages(CXML2UPF* b, UPFXML.PackagesType pPackages)
+    internal static unsafe void ReadPackages(CXML2UPF* self, UPFXML.PackagesType pPackages)
     {
     }
 
-    internal static unsafe void ReadInnerLogicSymbol(CXML2UPF* b, UPFXML.LogicSymbolType pLogicSymbol)
+    internal static unsafe void ReadInnerLogicSymbol(CXML2UPF* self, UPFXML.LogicSymbolType pLogicSymbol)
     {
     }
 
-    internal static unsafe void ReadFonts(CXML2UPF* b, UPFXML.FontsType pFonts)
+    internal static unsafe void ReadFonts(CXML2UPF* self, UPFXML.FontsType pFonts)
     {
     }
 
-    internal static unsafe void ReadPads(CXML2UPF* b, UPFXML.PadsType pPads)
+    internal static unsafe void ReadPads(CXML2UPF* self, UPFXML.PadsType pPads)
     {
     }
 
-    internal static unsafe void ReadPadstacks(CXML2UPF* b, UPFXML.PadstacksType pPadstacks)
+    internal static unsafe void ReadPadstacks(CXML2UPF* self, UPFXML.PadstacksType pPadstacks)
     {
     }
 
-    internal static unsafe void ReadFootprints(CXML2UPF* b, UPFXML.FootprintsType pFootprints)
+    internal static unsafe void ReadFootprints(CXML2UPF* self, UPFXML.FootprintsType pFootprints)
     {
     }
 
-    internal static unsafe void ReadLogicSymbol(CXML2UPF* b, UPFXML.LogicSymbolType pLogicSymbol)
+    internal static unsafe void ReadLogicSymbol(CXML2UPF* self, UPFXML.LogicSymbolType pLogicSymbol)
     {
     }
 }

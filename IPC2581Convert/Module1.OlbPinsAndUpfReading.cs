@@ -4,7 +4,7 @@ internal partial class Module1
 	/// Any nonzero flag becomes 1 and zero becomes 0, so the written value is always 0 or 1
 	/// regardless of the caller's truthy value; the converter pointer is not used.
 	/// </summary>
-	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsDot CreateNormalViewPinIsDot(CUPF2OrCADXML* b, int bIsDot)
+	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsDot CreateNormalViewPinIsDot(CUPF2OrCADXML* self, int bIsDot)
 	{
 		Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsDot result = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsDot();
 		Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsDotDefn libPackageLibPartNormalViewSymbolPinScalarIsDotDefn = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsDotDefn();
@@ -20,7 +20,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsGlobal CreateNormalViewPinIsGlobal(CUPF2OrCADXML* b, int bIsGlobal)
+	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsGlobal CreateNormalViewPinIsGlobal(CUPF2OrCADXML* self, int bIsGlobal)
 	{
 		Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsGlobal result = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsGlobal();
 		Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsGlobalDefn libPackageLibPartNormalViewSymbolPinScalarIsGlobalDefn = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsGlobalDefn();
@@ -36,22 +36,22 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolVector CreateNormalViewSymbolVector(CUPF2OrCADXML* b)
+	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolVector CreateNormalViewSymbolVector(CUPF2OrCADXML* self)
 	{
 		return new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolVector();
 	}
 
-	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinBus CreateConvertViewPinBus(CUPF2OrCADXML* b)
+	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinBus CreateConvertViewPinBus(CUPF2OrCADXML* self)
 	{
 		return new Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinBus();
 	}
 
-	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolVector CreateConvertViewSymbolVector(CUPF2OrCADXML* b)
+	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolVector CreateConvertViewSymbolVector(CUPF2OrCADXML* self)
 	{
 		return new Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolVector();
 	}
 
-	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsClock CreateConvertViewPinIsClock(CUPF2OrCADXML* b, int bIsClock)
+	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsClock CreateConvertViewPinIsClock(CUPF2OrCADXML* self, int bIsClock)
 	{
 		Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsClock result = new Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsClock();
 		Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsClockDefn libPackageLibPartConvertViewSymbolPinScalarIsClockDefn = new Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsClockDefn();
@@ -67,7 +67,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsDot CreateConvertViewPinIsDot(CUPF2OrCADXML* b, int bIsDot)
+	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsDot CreateConvertViewPinIsDot(CUPF2OrCADXML* self, int bIsDot)
 	{
 		Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsDot result = new Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsDot();
 		Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsDotDefn libPackageLibPartConvertViewSymbolPinScalarIsDotDefn = new Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsDotDefn();
@@ -83,7 +83,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsGlobal CreateConvertViewPinIsGlobal(CUPF2OrCADXML* b, int bIsGlobal)
+	internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsGlobal CreateConvertViewPinIsGlobal(CUPF2OrCADXML* self, int bIsGlobal)
 	{
 		Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsGlobal result = new Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsGlobal();
 		Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsGlobalDefn libPackageLibPartConvertViewSymbolPinScalarIsGlobalDefn = new Cadence_OrCAD_OLB.LibPackageLibPartConvertViewSymbolPinScalarIsGlobalDefn();
@@ -103,7 +103,7 @@ internal partial class Module1
 	/// Any pin type other than 1, 2 or 5 falls through to 1, so unknown or zero input values still
 	/// yield a valid OrCAD type; 1 gives 0, 2 gives 2, 5 gives 7.
 	/// </summary>
-	internal static unsafe int GetOrCADPinType(CUPF2OrCADXML* b, int nUDElectricalPinType)
+	internal static unsafe int GetOrCADPinType(CUPF2OrCADXML* self, int nUDElectricalPinType)
 	{
 		switch (nUDElectricalPinType)
 		{
@@ -124,22 +124,22 @@ internal partial class Module1
 	/// Zeroes only the leading pointer-sized field so later reads of the CUpf pointer see null
 	/// until one is assigned.
 	/// </summary>
-	internal static unsafe CUPF2XML* InitUPF2XML(CUPF2XML* b)
+	internal static unsafe CUPF2XML* InitUPF2XML(CUPF2XML* self)
 	{
-		*(long*)b = 0L;
-		return b;
+		*(long*)self = 0L;
+		return self;
 	}
 
 	/// <summary>
 	/// Returns 0 and leaves the target untouched when no manufacturing element exists; otherwise
 	/// copies mount type and RoHS type and returns 1.
 	/// </summary>
-	internal static unsafe int FillManufacturing(CUPF2XML* b, UPFXML.ManufacturingType pManufacturing)
+	internal static unsafe int FillManufacturing(CUPF2XML* self, UPFXML.ManufacturingType pManufacturing)
 	{
 		if (pManufacturing != null)
 		{
 			// The first field of the converter holds the CUpf pointer, the same one GetUpf reads.
-			CUPPartGeneral* ptr = Module1.GetPartGeneral(*(CUpf**)b);
+			CUPPartGeneral* ptr = Module1.GetPartGeneral(*(CUpf**)self);
 			// The integer codes are cast straight to the XML enums, so both sides must share the
 			// same numbering.
 			pManufacturing.MountType = (UPFXML.MountType)Module1.GetMountType(ptr);
@@ -154,7 +154,7 @@ internal partial class Module1
 	/// footprints before the logic symbol, then layers, electrical, packages, manufacturing and the
 	/// inner logic symbol; each handler is skipped when its section is null.
 	/// </summary>
-	internal static unsafe int ReadUpfs(CXML2UPF* b, UPFXML.Upfs pUpf)
+	internal static unsafe int ReadUpfs(CXML2UPF* self, UPFXML.Upfs pUpf)
 	{
 		// A missing Upf element skips every section, including the outer Fonts, Pads and
 		// LogicSymbol, yet the call still reports success.
@@ -162,47 +162,47 @@ internal partial class Module1
 		{
 			if (pUpf.Upf.PartGeneral != null)
 			{
-				Module1.ReadPartGeneral(b, pUpf.Upf.PartGeneral);
+				Module1.ReadPartGeneral(self, pUpf.Upf.PartGeneral);
 			}
 			if (pUpf.Fonts != null)
 			{
-				Module1.ReadFonts(b, pUpf.Fonts);
+				Module1.ReadFonts(self, pUpf.Fonts);
 			}
 			if (pUpf.Pads != null)
 			{
-				Module1.ReadPads(b, pUpf.Pads);
+				Module1.ReadPads(self, pUpf.Pads);
 			}
 			if (pUpf.Padstacks != null)
 			{
-				Module1.ReadPadstacks(b, pUpf.Padstacks);
+				Module1.ReadPadstacks(self, pUpf.Padstacks);
 			}
 			if (pUpf.Footprints != null)
 			{
-				Module1.ReadFootprints(b, pUpf.Footprints);
+				Module1.ReadFootprints(self, pUpf.Footprints);
 			}
 			if (pUpf.LogicSymbol != null)
 			{
-				Module1.ReadLogicSymbol(b, pUpf.LogicSymbol);
+				Module1.ReadLogicSymbol(self, pUpf.LogicSymbol);
 			}
 			if (pUpf.Upf.Layers != null)
 			{
-				Module1.ReadLayers(b, pUpf.Upf.Layers);
+				Module1.ReadLayers(self, pUpf.Upf.Layers);
 			}
 			if (pUpf.Upf.Electrical != null)
 			{
-				Module1.ReadElectrical(b, pUpf.Upf.Electrical);
+				Module1.ReadElectrical(self, pUpf.Upf.Electrical);
 			}
 			if (pUpf.Upf.Packages != null)
 			{
-				Module1.ReadPackages(b, pUpf.Upf.Packages);
+				Module1.ReadPackages(self, pUpf.Upf.Packages);
 			}
 			if (pUpf.Upf.Manufacturing != null)
 			{
-				Module1.ReadManufacturing(b, pUpf.Upf.Manufacturing);
+				Module1.ReadManufacturing(self, pUpf.Upf.Manufacturing);
 			}
 			if (pUpf.Upf.LogicSymbol != null)
 			{
-				Module1.ReadInnerLogicSymbol(b, pUpf.Upf.LogicSymbol);
+				Module1.ReadInnerLogicSymbol(self, pUpf.Upf.LogicSymbol);
 			}
 		}
 		// The result is always 1; failures inside the section handlers are not reflected here.
@@ -218,8 +218,8 @@ internal partial class Module1
 		return (uint)(Deg / 180.0 * 2147483648.0);
 	}
 
-	internal static unsafe CUpf* GetUpf(CUPF2OrCADXML* b)
+	internal static unsafe CUpf* GetUpf(CUPF2OrCADXML* self)
 	{
-		return *(CUpf**)b;
+		return *(CUpf**)self;
 	}
 }

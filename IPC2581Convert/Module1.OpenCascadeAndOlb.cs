@@ -6,9 +6,9 @@ internal partial class Module1
     /// Hands the exception pointer to the runtime's destroy routine, which ends its hold on the
     /// stored exception.
     /// </summary>
-    internal static unsafe void ReleaseExceptionPtr(std.exception_ptr* b)
+    internal static unsafe void ReleaseExceptionPtr(std.exception_ptr* self)
     {
-        __ExceptionPtrDestroy(b);
+        __ExceptionPtrDestroy(self);
     }
 
     /// <summary>
@@ -16,19 +16,19 @@ internal partial class Module1
     /// target is returned so assignments can be chained.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.exception_ptr* AssignExceptionPtr(std.exception_ptr* b, std.exception_ptr* _Rhs)
+    internal static unsafe std.exception_ptr* AssignExceptionPtr(std.exception_ptr* self, std.exception_ptr* _Rhs)
     {
-        __ExceptionPtrCopy(b, _Rhs);
-        return b;
+        __ExceptionPtrCopy(self, _Rhs);
+        return self;
     }
 
     /// <summary>
-    /// Copies only the container link. Any other iterator fields of b are left as they were.
+    /// Copies only the container link. Any other iterator fields of self are left as they were.
     /// </summary>
-    internal static unsafe std._Iterator_base12* CopyContainerLink(std._Iterator_base12* b, std._Iterator_base12* _Right)
+    internal static unsafe std._Iterator_base12* CopyContainerLink(std._Iterator_base12* self, std._Iterator_base12* _Right)
     {
-        b->_Mycont = _Right->_Mycont;
-        return b;
+        self->_Mycont = _Right->_Mycont;
+        return self;
     }
 
     /// <summary>
@@ -61,9 +61,9 @@ internal partial class Module1
     /// <summary>
     /// Turns IsEqual's result into a flag: 1 when IsEqual returns 0, and 0 for any other value.
     /// </summary>
-    internal static unsafe int IsUnequal(CMaxMinInfo* b, CMaxMinInfo* rhs)
+    internal static unsafe int IsUnequal(CMaxMinInfo* self, CMaxMinInfo* rhs)
     {
-        if (IsEqual(b, rhs) == 0)
+        if (IsEqual(self, rhs) == 0)
         {
             return 1;
         }
@@ -77,16 +77,16 @@ internal partial class Module1
     /// Returns 1 only when IsSame reports 0 for two distinct objects. Passing the same pointer twice
     /// always returns 0 without calling IsSame.
     /// </summary>
-    internal static unsafe int IsNotSame(CMaxMinInfo* b, CMaxMinInfo* rhs)
+    internal static unsafe int IsNotSame(CMaxMinInfo* self, CMaxMinInfo* rhs)
     {
         // Comparing the two addresses first means IsSame is never asked to compare an object with
         // itself.
-        if ((nint)b == (nint)rhs)
+        if ((nint)self == (nint)rhs)
         {
             return 0;
         }
 
-        if (IsSame(b, rhs) == 0)
+        if (IsSame(self, rhs) == 0)
         {
             return 1;
         }
@@ -100,12 +100,12 @@ internal partial class Module1
     /// Passes the same delta three times, so Inflate receives one equal amount for each of its three
     /// arguments.
     /// </summary>
-    internal static unsafe void InflateEvenly(CMaxMinInfo* b, double* dDelta)
+    internal static unsafe void InflateEvenly(CMaxMinInfo* self, double* dDelta)
     {
-        Inflate(b, dDelta, dDelta, dDelta);
+        Inflate(self, dDelta, dDelta, dDelta);
     }
 
-    internal static unsafe void NoOpMaxMinInfo(CMaxMinInfo* b)
+    internal static unsafe void NoOpMaxMinInfo(CMaxMinInfo* self)
     {
     }
 
@@ -113,7 +113,7 @@ internal partial class Module1
     /// Placement form: it allocates nothing and returns _Where unchanged. The size and tag
     /// arguments are ignored.
     /// </summary>
-    internal static unsafe void* @new(ulong __unnamed000, void* _Where, i.__clr_placement_new_t __unnamed002)
+    internal static unsafe void* @new(ulong _Size, void* _Where, i.__clr_placement_new_t tag)
     {
         return _Where;
     }
@@ -134,24 +134,24 @@ internal partial class Module1
         return @new(_Bytes);
     }
 
-    internal static unsafe void NoOpContainerBase(std._Container_base0* b)
+    internal static unsafe void NoOpContainerBase(std._Container_base0* self)
     {
     }
 
-    internal static unsafe void NoOpContainerBase(std._Container_base0* b, std._Container_base0* A_0)
+    internal static unsafe void NoOpContainerBase(std._Container_base0* self, std._Container_base0* other)
     {
     }
 
-    internal static unsafe void NoOpContainerBase(std._Container_base0* b, std._Fake_allocator* A_0)
+    internal static unsafe void NoOpContainerBase(std._Container_base0* self, std._Fake_allocator* allocator)
     {
     }
 
-    internal static unsafe global::std._Fake_proxy_ptr_impl* InitFakeProxy(std._Fake_proxy_ptr_impl* b, std._Fake_allocator* A_0, std._Container_base0* A_1)
+    internal static unsafe global::std._Fake_proxy_ptr_impl* InitFakeProxy(std._Fake_proxy_ptr_impl* self, std._Fake_allocator* allocator, std._Container_base0* container)
     {
-        return b;
+        return self;
     }
 
-    internal static unsafe void NoOpFakeProxy(std._Fake_proxy_ptr_impl* b)
+    internal static unsafe void NoOpFakeProxy(std._Fake_proxy_ptr_impl* self)
     {
     }
 
@@ -182,10 +182,10 @@ internal partial class Module1
     /// Default construction leaves the handle empty, so a later release or test for null sees
     /// nothing set.
     /// </summary>
-    internal static unsafe global::Handle_Standard_Transient* InitNullHandle(Handle_Standard_Transient* b)
+    internal static unsafe global::Handle_Standard_Transient* InitNullHandle(Handle_Standard_Transient* self)
     {
-        b->@object = null;
-        return b;
+        self->@object = null;
+        return self;
     }
 
     /// <summary>
@@ -194,33 +194,33 @@ internal partial class Module1
     /// same two steps.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_Transient* AssignHandle(Handle_Standard_Transient* b, Handle_Standard_Transient* aTid)
+    internal static unsafe Handle_Standard_Transient* AssignHandle(Handle_Standard_Transient* self, Handle_Standard_Transient* aTid)
     {
-        b->@object = aTid->@object;
-        AddHolder(b);
-        return b;
+        self->@object = aTid->@object;
+        AddHolder(self);
+        return self;
     }
 
     /// <summary>
     /// Both ReleaseHandle and NullifyHandle release through RemoveHolder and do the same thing.
     /// </summary>
-    internal static unsafe void ReleaseHandle(Handle_Standard_Transient* b)
+    internal static unsafe void ReleaseHandle(Handle_Standard_Transient* self)
     {
-        RemoveHolder(b);
+        RemoveHolder(self);
     }
 
-    internal static unsafe void NullifyHandle(Handle_Standard_Transient* b)
+    internal static unsafe void NullifyHandle(Handle_Standard_Transient* self)
     {
-        RemoveHolder(b);
+        RemoveHolder(self);
     }
 
     /// <summary>
     /// Returns 1 when the handle points at nothing and 0 otherwise. It only reads the pointer, and
     /// leaves the count on the object alone.
     /// </summary>
-    internal static unsafe uint IsNullHandle(Handle_Standard_Transient* b)
+    internal static unsafe uint IsNullHandle(Handle_Standard_Transient* self)
     {
-        if (b->@object == null)
+        if (self->@object == null)
         {
             return 1;
         }
@@ -228,52 +228,52 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe global::Handle_MMgt_TShared* InitNullHandle(Handle_MMgt_TShared* b)
+    internal static unsafe global::Handle_MMgt_TShared* InitNullHandle(Handle_MMgt_TShared* self)
     {
-        b->@object = null;
-        return b;
+        self->@object = null;
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_MMgt_TShared* AssignHandle(Handle_MMgt_TShared* b, Handle_MMgt_TShared* aHandle)
+    internal static unsafe Handle_MMgt_TShared* AssignHandle(Handle_MMgt_TShared* self, Handle_MMgt_TShared* aHandle)
     {
-        b->@object = aHandle->@object;
+        self->@object = aHandle->@object;
         // The typed handle is passed as the base handle type. Every handle copy here relies on the
         // object pointer sitting where the base handle's pointer sits.
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe global::Handle_TopoDS_TShape* InitNullHandle(Handle_TopoDS_TShape* b)
+    internal static unsafe global::Handle_TopoDS_TShape* InitNullHandle(Handle_TopoDS_TShape* self)
     {
-        b->@object = null;
-        return b;
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TShape* AssignHandle(Handle_TopoDS_TShape* b, Handle_TopoDS_TShape* aHandle)
-    {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseHandle(Handle_MMgt_TShared* b)
-    {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        self->@object = null;
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopLoc_SListNodeOfItemLocation* AssignHandle(Handle_TopLoc_SListNodeOfItemLocation* b, Handle_TopLoc_SListNodeOfItemLocation* aHandle)
+    internal static unsafe Handle_TopoDS_TShape* AssignHandle(Handle_TopoDS_TShape* self, Handle_TopoDS_TShape* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe void ReleaseHandle(Handle_TopLoc_SListNodeOfItemLocation* b)
+    internal static unsafe void ReleaseHandle(Handle_MMgt_TShared* self)
     {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)self);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_TopLoc_SListNodeOfItemLocation* AssignHandle(Handle_TopLoc_SListNodeOfItemLocation* self, Handle_TopLoc_SListNodeOfItemLocation* aHandle)
+    {
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TopLoc_SListNodeOfItemLocation* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     /// <summary>
@@ -281,146 +281,146 @@ internal partial class Module1
     /// This relies on myFirst sitting at the start of the list.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe TopLoc_SListOfItemLocation* AssignItemList(TopLoc_SListOfItemLocation* b, TopLoc_SListOfItemLocation* Other)
+    internal static unsafe TopLoc_SListOfItemLocation* AssignItemList(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* Other)
     {
-        b->myFirst.@object = Other->myFirst.@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->myFirst.@object = Other->myFirst.@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     /// <summary>
     /// Releases only when the list's first node is set. An empty list never reaches RemoveHolder.
     /// </summary>
-    internal static unsafe void ReleaseItemList(TopLoc_SListOfItemLocation* b)
+    internal static unsafe void ReleaseItemList(TopLoc_SListOfItemLocation* self)
     {
-        if (b->myFirst.@object != null)
+        if (self->myFirst.@object != null)
         {
-            RemoveHolder((Handle_Standard_Transient*)b);
+            RemoveHolder((Handle_Standard_Transient*)self);
         }
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopLoc_Datum3D* AssignHandle(Handle_TopLoc_Datum3D* b, Handle_TopLoc_Datum3D* aHandle)
+    internal static unsafe Handle_TopLoc_Datum3D* AssignHandle(Handle_TopLoc_Datum3D* self, Handle_TopLoc_Datum3D* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_Failure* AssignHandle(Handle_Standard_Failure* b, Handle_Standard_Failure* aHandle)
+    internal static unsafe Handle_Standard_Failure* AssignHandle(Handle_Standard_Failure* self, Handle_Standard_Failure* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_Type* AssignHandle(Handle_Standard_Type* b, Handle_Standard_Type* aHandle)
+    internal static unsafe Handle_Standard_Type* AssignHandle(Handle_Standard_Type* self, Handle_Standard_Type* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe void PrintTypeName(Standard_Type* b, std.gy* s)
+    internal static unsafe void PrintTypeName(Standard_Type* self, std.gy* s)
     {
-        WriteTypeName(b, s);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_DomainError* AssignHandle(Handle_Standard_DomainError* b, Handle_Standard_DomainError* aHandle)
-    {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseHandle(Handle_Standard_Failure* b)
-    {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        WriteTypeName(self, s);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_RangeError* AssignHandle(Handle_Standard_RangeError* b, Handle_Standard_RangeError* aHandle)
+    internal static unsafe Handle_Standard_DomainError* AssignHandle(Handle_Standard_DomainError* self, Handle_Standard_DomainError* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe void ReleaseHandle(Handle_Standard_DomainError* b)
+    internal static unsafe void ReleaseHandle(Handle_Standard_Failure* self)
     {
-        RemoveHolder((Handle_Standard_Transient*)b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_OutOfRange* AssignHandle(Handle_Standard_OutOfRange* b, Handle_Standard_OutOfRange* aHandle)
-    {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseHandle(Handle_Standard_RangeError* b)
-    {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Standard_ConstructionError* AssignHandle(Handle_Standard_ConstructionError* b, Handle_Standard_ConstructionError* aHandle)
+    internal static unsafe Handle_Standard_RangeError* AssignHandle(Handle_Standard_RangeError* self, Handle_Standard_RangeError* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_Standard_DomainError* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_Standard_OutOfRange* AssignHandle(Handle_Standard_OutOfRange* self, Handle_Standard_OutOfRange* aHandle)
+    {
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_Standard_RangeError* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_Standard_ConstructionError* AssignHandle(Handle_Standard_ConstructionError* self, Handle_Standard_ConstructionError* aHandle)
+    {
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     /// <summary>
     /// Reinterprets the gp_XYZ as a double pointer, so the caller gets the first coordinate with
     /// the rest following. This relies on the struct holding plain doubles in order.
     /// </summary>
-    internal static unsafe double* cyt(gp_XYZ* b)
+    internal static unsafe double* cyt(gp_XYZ* self)
     {
-        return (double*)b;
+        return (double*)self;
     }
 
-    internal static unsafe double* cyu(gp_XYZ* b)
+    internal static unsafe double* cyu(gp_XYZ* self)
     {
-        return (double*)b;
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_gp_VectorWithNullMagnitude* AssignHandle(Handle_gp_VectorWithNullMagnitude* b, Handle_gp_VectorWithNullMagnitude* aHandle)
-    {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        return (double*)self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TCollection_MapNode* AssignHandle(Handle_TCollection_MapNode* b, Handle_TCollection_MapNode* aHandle)
+    internal static unsafe Handle_gp_VectorWithNullMagnitude* AssignHandle(Handle_gp_VectorWithNullMagnitude* self, Handle_gp_VectorWithNullMagnitude* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_ListNodeOfListOfShape* AssignHandle(Handle_TopoDS_ListNodeOfListOfShape* b, Handle_TopoDS_ListNodeOfListOfShape* aHandle)
+    internal static unsafe Handle_TCollection_MapNode* AssignHandle(Handle_TCollection_MapNode* self, Handle_TCollection_MapNode* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe void ReleaseHandle(Handle_TCollection_MapNode* b)
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_TopoDS_ListNodeOfListOfShape* AssignHandle(Handle_TopoDS_ListNodeOfListOfShape* self, Handle_TopoDS_ListNodeOfListOfShape* aHandle)
     {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe void ReleaseHandle(Handle_TopoDS_TShape* b)
+    internal static unsafe void ReleaseHandle(Handle_TCollection_MapNode* self)
     {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)self);
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TopoDS_TShape* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     /// <summary>
@@ -428,161 +428,161 @@ internal partial class Module1
     /// where a handle's pointer does.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe TopLoc_Location* AssignLocation(TopLoc_Location* b, TopLoc_Location* A_0)
+    internal static unsafe TopLoc_Location* AssignLocation(TopLoc_Location* self, TopLoc_Location* Other)
     {
-        b->myNext = A_0->myNext;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->myNext = Other->myNext;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_Application* AssignHandle(Handle_CDM_Application* b, Handle_CDM_Application* aHandle)
+    internal static unsafe Handle_CDM_Application* AssignHandle(Handle_CDM_Application* self, Handle_CDM_Application* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDF_Application* AssignHandle(Handle_CDF_Application* b, Handle_CDF_Application* aHandle)
+    internal static unsafe Handle_CDF_Application* AssignHandle(Handle_CDF_Application* self, Handle_CDF_Application* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe void ReleaseHandle(Handle_CDM_Application* b)
+    internal static unsafe void ReleaseHandle(Handle_CDM_Application* self)
     {
-        RemoveHolder((Handle_Standard_Transient*)b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDocStd_Application* AssignHandle(Handle_TDocStd_Application* b, Handle_TDocStd_Application* aHandle)
-    {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseHandle(Handle_CDF_Application* b)
-    {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_XCAFApp_Application* AssignHandle(Handle_XCAFApp_Application* b, Handle_XCAFApp_Application* aHandle)
+    internal static unsafe Handle_TDocStd_Application* AssignHandle(Handle_TDocStd_Application* self, Handle_TDocStd_Application* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe void ReleaseHandle(Handle_TDocStd_Application* b)
+    internal static unsafe void ReleaseHandle(Handle_CDF_Application* self)
     {
-        RemoveHolder((Handle_Standard_Transient*)b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Resource_Manager* AssignHandle(Handle_Resource_Manager* b, Handle_Resource_Manager* aHandle)
-    {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_Document* AssignHandle(Handle_CDM_Document* b, Handle_CDM_Document* aHandle)
+    internal static unsafe Handle_XCAFApp_Application* AssignHandle(Handle_XCAFApp_Application* self, Handle_XCAFApp_Application* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TDocStd_Application* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_MetaData* AssignHandle(Handle_CDM_MetaData* b, Handle_CDM_MetaData* aHandle)
+    internal static unsafe Handle_Resource_Manager* AssignHandle(Handle_Resource_Manager* self, Handle_Resource_Manager* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_MessageDriver* AssignHandle(Handle_CDM_MessageDriver* b, Handle_CDM_MessageDriver* aHandle)
+    internal static unsafe Handle_CDM_Document* AssignHandle(Handle_CDM_Document* self, Handle_CDM_Document* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_PCDM_Reader* AssignHandle(Handle_PCDM_Reader* b, Handle_PCDM_Reader* aHandle)
+    internal static unsafe Handle_CDM_MetaData* AssignHandle(Handle_CDM_MetaData* self, Handle_CDM_MetaData* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDocStd_Document* AssignHandle(Handle_TDocStd_Document* b, Handle_TDocStd_Document* aHandle)
+    internal static unsafe Handle_CDM_MessageDriver* AssignHandle(Handle_CDM_MessageDriver* self, Handle_CDM_MessageDriver* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseHandle(Handle_CDM_Document* b)
-    {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_Data* AssignHandle(Handle_TDF_Data* b, Handle_TDF_Data* aHandle)
+    internal static unsafe Handle_PCDM_Reader* AssignHandle(Handle_PCDM_Reader* self, Handle_PCDM_Reader* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseAsciiString(TCollection_AsciiString* b)
-    {
-        FreeAsciiString(b);
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_Delta* AssignHandle(Handle_TDF_Delta* b, Handle_TDF_Delta* aHandle)
+    internal static unsafe Handle_TDocStd_Document* AssignHandle(Handle_TDocStd_Document* self, Handle_TDocStd_Document* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_CDM_Document* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_ListNodeOfDeltaList* AssignHandle(Handle_TDF_ListNodeOfDeltaList* b, Handle_TDF_ListNodeOfDeltaList* aHandle)
+    internal static unsafe Handle_TDF_Data* AssignHandle(Handle_TDF_Data* self, Handle_TDF_Data* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseAsciiString(TCollection_AsciiString* self)
+    {
+        FreeAsciiString(self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TCollection_SeqNode* AssignHandle(Handle_TCollection_SeqNode* b, Handle_TCollection_SeqNode* aHandle)
+    internal static unsafe Handle_TDF_Delta* AssignHandle(Handle_TDF_Delta* self, Handle_TDF_Delta* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* AssignHandle(Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* b, Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* aHandle)
+    internal static unsafe Handle_TDF_ListNodeOfDeltaList* AssignHandle(Handle_TDF_ListNodeOfDeltaList* self, Handle_TDF_ListNodeOfDeltaList* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe void ReleaseHandle(Handle_TCollection_SeqNode* b)
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_TCollection_SeqNode* AssignHandle(Handle_TCollection_SeqNode* self, Handle_TCollection_SeqNode* aHandle)
     {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* AssignHandle(Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* self, Handle_TColStd_SequenceNodeOfSequenceOfExtendedString* aHandle)
+    {
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TCollection_SeqNode* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     /// <summary>
@@ -590,374 +590,374 @@ internal partial class Module1
     /// copy and so affect the copied contents.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe TColStd_SequenceOfExtendedString* AssignSequence(TColStd_SequenceOfExtendedString* b, TColStd_SequenceOfExtendedString* Other)
+    internal static unsafe TColStd_SequenceOfExtendedString* AssignSequence(TColStd_SequenceOfExtendedString* self, TColStd_SequenceOfExtendedString* Other)
     {
-        ClearSequence((TCollection_BaseSequence*)b);
-        AppendStringCopies(b, Other);
-        return b;
+        ClearSequence((TCollection_BaseSequence*)self);
+        AppendStringCopies(self, Other);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_Reference* AssignHandle(Handle_CDM_Reference* b, Handle_CDM_Reference* aHandle)
+    internal static unsafe Handle_CDM_Reference* AssignHandle(Handle_CDM_Reference* self, Handle_CDM_Reference* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_CDM_ListNodeOfListOfReferences* AssignHandle(Handle_CDM_ListNodeOfListOfReferences* b, Handle_CDM_ListNodeOfListOfReferences* aHandle)
+    internal static unsafe Handle_CDM_ListNodeOfListOfReferences* AssignHandle(Handle_CDM_ListNodeOfListOfReferences* self, Handle_CDM_ListNodeOfListOfReferences* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDocStd_CompoundDelta* AssignHandle(Handle_TDocStd_CompoundDelta* b, Handle_TDocStd_CompoundDelta* aHandle)
+    internal static unsafe Handle_TDocStd_CompoundDelta* AssignHandle(Handle_TDocStd_CompoundDelta* self, Handle_TDocStd_CompoundDelta* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe void ReleaseHandle(Handle_TDF_Delta* b)
+    internal static unsafe void ReleaseHandle(Handle_TDF_Delta* self)
     {
-        RemoveHolder((Handle_Standard_Transient*)b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TColStd_ListNodeOfListOfInteger* AssignHandle(Handle_TColStd_ListNodeOfListOfInteger* b, Handle_TColStd_ListNodeOfListOfInteger* aHandle)
-    {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_NCollection_BaseAllocator* AssignHandle(Handle_NCollection_BaseAllocator* b, Handle_NCollection_BaseAllocator* aHandle)
+    internal static unsafe Handle_TColStd_ListNodeOfListOfInteger* AssignHandle(Handle_TColStd_ListNodeOfListOfInteger* self, Handle_TColStd_ListNodeOfListOfInteger* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_Attribute* AssignHandle(Handle_TDF_Attribute* b, Handle_TDF_Attribute* aHandle)
+    internal static unsafe Handle_NCollection_BaseAllocator* AssignHandle(Handle_NCollection_BaseAllocator* self, Handle_NCollection_BaseAllocator* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_AttributeDelta* AssignHandle(Handle_TDF_AttributeDelta* b, Handle_TDF_AttributeDelta* aHandle)
+    internal static unsafe Handle_TDF_Attribute* AssignHandle(Handle_TDF_Attribute* self, Handle_TDF_Attribute* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DeltaOnAddition* AssignHandle(Handle_TDF_DeltaOnAddition* b, Handle_TDF_DeltaOnAddition* aHandle)
+    internal static unsafe Handle_TDF_AttributeDelta* AssignHandle(Handle_TDF_AttributeDelta* self, Handle_TDF_AttributeDelta* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseHandle(Handle_TDF_AttributeDelta* b)
-    {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DeltaOnForget* AssignHandle(Handle_TDF_DeltaOnForget* b, Handle_TDF_DeltaOnForget* aHandle)
+    internal static unsafe Handle_TDF_DeltaOnAddition* AssignHandle(Handle_TDF_DeltaOnAddition* self, Handle_TDF_DeltaOnAddition* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TDF_AttributeDelta* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DeltaOnResume* AssignHandle(Handle_TDF_DeltaOnResume* b, Handle_TDF_DeltaOnResume* aHandle)
+    internal static unsafe Handle_TDF_DeltaOnForget* AssignHandle(Handle_TDF_DeltaOnForget* self, Handle_TDF_DeltaOnForget* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DeltaOnModification* AssignHandle(Handle_TDF_DeltaOnModification* b, Handle_TDF_DeltaOnModification* aHandle)
+    internal static unsafe Handle_TDF_DeltaOnResume* AssignHandle(Handle_TDF_DeltaOnResume* self, Handle_TDF_DeltaOnResume* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DeltaOnRemoval* AssignHandle(Handle_TDF_DeltaOnRemoval* b, Handle_TDF_DeltaOnRemoval* aHandle)
+    internal static unsafe Handle_TDF_DeltaOnModification* AssignHandle(Handle_TDF_DeltaOnModification* self, Handle_TDF_DeltaOnModification* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_RelocationTable* AssignHandle(Handle_TDF_RelocationTable* b, Handle_TDF_RelocationTable* aHandle)
+    internal static unsafe Handle_TDF_DeltaOnRemoval* AssignHandle(Handle_TDF_DeltaOnRemoval* self, Handle_TDF_DeltaOnRemoval* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_DataSet* AssignHandle(Handle_TDF_DataSet* b, Handle_TDF_DataSet* aHandle)
+    internal static unsafe Handle_TDF_RelocationTable* AssignHandle(Handle_TDF_RelocationTable* self, Handle_TDF_RelocationTable* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TDF_TagSource* AssignHandle(Handle_TDF_TagSource* b, Handle_TDF_TagSource* aHandle)
+    internal static unsafe Handle_TDF_DataSet* AssignHandle(Handle_TDF_DataSet* self, Handle_TDF_DataSet* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseHandle(Handle_TDF_Attribute* b)
-    {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_XCAFDoc_ShapeTool* AssignHandle(Handle_XCAFDoc_ShapeTool* b, Handle_XCAFDoc_ShapeTool* aHandle)
+    internal static unsafe Handle_TDF_TagSource* AssignHandle(Handle_TDF_TagSource* self, Handle_TDF_TagSource* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TDF_Attribute* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* AssignHandle(Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* b, Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* aHandle)
+    internal static unsafe Handle_XCAFDoc_ShapeTool* AssignHandle(Handle_XCAFDoc_ShapeTool* self, Handle_XCAFDoc_ShapeTool* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* AssignHandle(Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* self, Handle_XCAFDoc_DataMapNodeOfDataMapOfShapeLabel* aHandle)
+    {
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     /// <summary>
     /// ClearShapeLabelMap is given true here. The flag's effect is decided inside ClearShapeLabelMap.
     /// </summary>
-    internal static unsafe void ReleaseShapeLabelMap(XCAFDoc_DataMapOfShapeLabel* b)
+    internal static unsafe void ReleaseShapeLabelMap(XCAFDoc_DataMapOfShapeLabel* self)
     {
-        ClearShapeLabelMap(b, true);
+        ClearShapeLabelMap(self, true);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_XCAFDoc_GraphNode* AssignHandle(Handle_XCAFDoc_GraphNode* b, Handle_XCAFDoc_GraphNode* aHandle)
+    internal static unsafe Handle_XCAFDoc_GraphNode* AssignHandle(Handle_XCAFDoc_GraphNode* self, Handle_XCAFDoc_GraphNode* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_XCAFDoc_ColorTool* AssignHandle(Handle_XCAFDoc_ColorTool* b, Handle_XCAFDoc_ColorTool* aHandle)
+    internal static unsafe Handle_XCAFDoc_ColorTool* AssignHandle(Handle_XCAFDoc_ColorTool* self, Handle_XCAFDoc_ColorTool* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TWire* AssignHandle(Handle_TopoDS_TWire* b, Handle_TopoDS_TWire* aHandle)
+    internal static unsafe Handle_TopoDS_TWire* AssignHandle(Handle_TopoDS_TWire* self, Handle_TopoDS_TWire* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TShell* AssignHandle(Handle_TopoDS_TShell* b, Handle_TopoDS_TShell* aHandle)
+    internal static unsafe Handle_TopoDS_TShell* AssignHandle(Handle_TopoDS_TShell* self, Handle_TopoDS_TShell* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TSolid* AssignHandle(Handle_TopoDS_TSolid* b, Handle_TopoDS_TSolid* aHandle)
+    internal static unsafe Handle_TopoDS_TSolid* AssignHandle(Handle_TopoDS_TSolid* self, Handle_TopoDS_TSolid* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TCompSolid* AssignHandle(Handle_TopoDS_TCompSolid* b, Handle_TopoDS_TCompSolid* aHandle)
+    internal static unsafe Handle_TopoDS_TCompSolid* AssignHandle(Handle_TopoDS_TCompSolid* self, Handle_TopoDS_TCompSolid* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TCompound* AssignHandle(Handle_TopoDS_TCompound* b, Handle_TopoDS_TCompound* aHandle)
+    internal static unsafe Handle_TopoDS_TCompound* AssignHandle(Handle_TopoDS_TCompound* self, Handle_TopoDS_TCompound* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Geom_Geometry* AssignHandle(Handle_Geom_Geometry* b, Handle_Geom_Geometry* aHandle)
+    internal static unsafe Handle_Geom_Geometry* AssignHandle(Handle_Geom_Geometry* self, Handle_Geom_Geometry* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Geom_Surface* AssignHandle(Handle_Geom_Surface* b, Handle_Geom_Surface* aHandle)
+    internal static unsafe Handle_Geom_Surface* AssignHandle(Handle_Geom_Surface* self, Handle_Geom_Surface* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
-    internal static unsafe void ReleaseHandle(Handle_Geom_Geometry* b)
+    internal static unsafe void ReleaseHandle(Handle_Geom_Geometry* self)
     {
-        RemoveHolder((Handle_Standard_Transient*)b);
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Poly_Triangulation* AssignHandle(Handle_Poly_Triangulation* b, Handle_Poly_Triangulation* aHandle)
-    {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Geom_Curve* AssignHandle(Handle_Geom_Curve* b, Handle_Geom_Curve* aHandle)
+    internal static unsafe Handle_Poly_Triangulation* AssignHandle(Handle_Poly_Triangulation* self, Handle_Poly_Triangulation* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Poly_Polygon3D* AssignHandle(Handle_Poly_Polygon3D* b, Handle_Poly_Polygon3D* aHandle)
+    internal static unsafe Handle_Geom_Curve* AssignHandle(Handle_Geom_Curve* self, Handle_Geom_Curve* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Poly_PolygonOnTriangulation* AssignHandle(Handle_Poly_PolygonOnTriangulation* b, Handle_Poly_PolygonOnTriangulation* aHandle)
+    internal static unsafe Handle_Poly_Polygon3D* AssignHandle(Handle_Poly_Polygon3D* self, Handle_Poly_Polygon3D* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Geom2d_Geometry* AssignHandle(Handle_Geom2d_Geometry* b, Handle_Geom2d_Geometry* aHandle)
+    internal static unsafe Handle_Poly_PolygonOnTriangulation* AssignHandle(Handle_Poly_PolygonOnTriangulation* self, Handle_Poly_PolygonOnTriangulation* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Geom2d_Curve* AssignHandle(Handle_Geom2d_Curve* b, Handle_Geom2d_Curve* aHandle)
+    internal static unsafe Handle_Geom2d_Geometry* AssignHandle(Handle_Geom2d_Geometry* self, Handle_Geom2d_Geometry* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseHandle(Handle_Geom2d_Geometry* b)
-    {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_Poly_Polygon2D* AssignHandle(Handle_Poly_Polygon2D* b, Handle_Poly_Polygon2D* aHandle)
+    internal static unsafe Handle_Geom2d_Curve* AssignHandle(Handle_Geom2d_Curve* self, Handle_Geom2d_Curve* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_Geom2d_Geometry* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TFace* AssignHandle(Handle_TopoDS_TFace* b, Handle_TopoDS_TFace* aHandle)
+    internal static unsafe Handle_Poly_Polygon2D* AssignHandle(Handle_Poly_Polygon2D* self, Handle_Poly_Polygon2D* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_BRep_TFace* AssignHandle(Handle_BRep_TFace* b, Handle_BRep_TFace* aHandle)
+    internal static unsafe Handle_TopoDS_TFace* AssignHandle(Handle_TopoDS_TFace* self, Handle_TopoDS_TFace* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseHandle(Handle_TopoDS_TFace* b)
-    {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_TopoDS_TVertex* AssignHandle(Handle_TopoDS_TVertex* b, Handle_TopoDS_TVertex* aHandle)
+    internal static unsafe Handle_BRep_TFace* AssignHandle(Handle_BRep_TFace* self, Handle_BRep_TFace* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TopoDS_TFace* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_BRep_TVertex* AssignHandle(Handle_BRep_TVertex* b, Handle_BRep_TVertex* aHandle)
+    internal static unsafe Handle_TopoDS_TVertex* AssignHandle(Handle_TopoDS_TVertex* self, Handle_TopoDS_TVertex* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
-    }
-
-    internal static unsafe void ReleaseHandle(Handle_TopoDS_TVertex* b)
-    {
-        RemoveHolder((Handle_Standard_Transient*)b);
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_BRep_PointRepresentation* AssignHandle(Handle_BRep_PointRepresentation* b, Handle_BRep_PointRepresentation* aHandle)
+    internal static unsafe Handle_BRep_TVertex* AssignHandle(Handle_BRep_TVertex* self, Handle_BRep_TVertex* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    internal static unsafe void ReleaseHandle(Handle_TopoDS_TVertex* self)
+    {
+        RemoveHolder((Handle_Standard_Transient*)self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Handle_BRep_ListNodeOfListOfPointRepresentation* AssignHandle(Handle_BRep_ListNodeOfListOfPointRepresentation* b, Handle_BRep_ListNodeOfListOfPointRepresentation* aHandle)
+    internal static unsafe Handle_BRep_PointRepresentation* AssignHandle(Handle_BRep_PointRepresentation* self, Handle_BRep_PointRepresentation* aHandle)
     {
-        b->@object = aHandle->@object;
-        AddHolder((Handle_Standard_Transient*)b);
-        return b;
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Handle_BRep_ListNodeOfListOfPointRepresentation* AssignHandle(Handle_BRep_ListNodeOfListOfPointRepresentation* self, Handle_BRep_ListNodeOfListOfPointRepresentation* aHandle)
+    {
+        self->@object = aHandle->@object;
+        AddHolder((Handle_Standard_Transient*)self);
+        return self;
     }
 
     /// <summary>
     /// Clears the library reference so later calls see it as unset.
     /// </summary>
-    internal static unsafe void ClearOrCADLibrary(CUPF2OrCADXML* b)
+    internal static unsafe void ClearOrCADLibrary(CUPF2OrCADXML* self)
     {
-        b->m_xmlOrCAD = null;
+        self->m_xmlOrCAD = null;
     }
 
     /// <summary>
@@ -965,16 +965,16 @@ internal partial class Module1
     /// and returns 1 after setting 2.3 and true on it through SetLibraryVersion and
     /// SetLibraryVersionSpecified.
     /// </summary>
-    internal static unsafe int SetOrCADLibrary(CUPF2OrCADXML* b, Cadence_OrCAD_OLB.Lib xmlOrCAD)
+    internal static unsafe int SetOrCADLibrary(CUPF2OrCADXML* self, Cadence_OrCAD_OLB.Lib xmlOrCAD)
     {
         if (xmlOrCAD is null)
         {
             return 0;
         }
 
-        b->m_xmlOrCAD = xmlOrCAD;
-        SetLibraryVersion(b->m_xmlOrCAD, 2.3);
-        SetLibraryVersionSpecified(b->m_xmlOrCAD, true);
+        self->m_xmlOrCAD = xmlOrCAD;
+        SetLibraryVersion(self->m_xmlOrCAD, 2.3);
+        SetLibraryVersionSpecified(self->m_xmlOrCAD, true);
         return 1;
     }
 
@@ -983,7 +983,7 @@ internal partial class Module1
     /// 1, 4 and 7 give 1, codes 2, 5 and 8 give 2, and codes 3, 6 and 9 give 3. For example, 5
     /// becomes case 4 and returns 2.
     /// </summary>
-    internal static unsafe int GetJustificationColumn(CUPF2OrCADXML* b, int nUDJustification)
+    internal static unsafe int GetJustificationColumn(CUPF2OrCADXML* self, int nUDJustification)
     {
         // Subtracting 1 makes the cases zero-based. Code 0, negative codes and codes above 9 all
         // fall to the default and return 0.
@@ -1009,7 +1009,7 @@ internal partial class Module1
     /// <summary>
     /// Returns a new, empty pin-bus element. The caller must fill in every field.
     /// </summary>
-    internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus CreateNormalViewPinBus(CUPF2OrCADXML* b)
+    internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus CreateNormalViewPinBus(CUPF2OrCADXML* self)
     {
         Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus xmlPinScalar = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus();
 
@@ -1020,7 +1020,7 @@ internal partial class Module1
     /// Builds the clock flag for a scalar pin. Any nonzero input writes val = 1, and zero writes
     /// val = 0, so the XML only ever holds 0 or 1.
     /// </summary>
-    internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClock CreateNormalViewPinIsClock(CUPF2OrCADXML* b, int bIsClock)
+    internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClock CreateNormalViewPinIsClock(CUPF2OrCADXML* self, int bIsClock)
     {
         Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClock xmlIsClock = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClock();
         Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClockDefn xmlIsClockDefn = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinScalarIsClockDefn();

@@ -29,11 +29,11 @@ public unsafe class ConverterPart003Tests
     }
 
     // Stores an exception as its only holder, as make_exception_ptr does.
-    static void Store(std.exception_ptr* b, Exception exception)
+    static void Store(std.exception_ptr* self, Exception exception)
     {
-        b->_Refs = (int*)Module1.@new(sizeof(int));
-        *b->_Refs = 1;
-        b->_Exception = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(exception));
+        self->_Refs = (int*)Module1.@new(sizeof(int));
+        *self->_Refs = 1;
+        self->_Exception = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(exception));
     }
 
     [Fact]

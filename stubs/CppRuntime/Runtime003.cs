@@ -68,9 +68,9 @@ namespace i
 internal partial class Module1
 {
     /// <summary>
-    /// Makes *b share _Rhs's exception: _Rhs gains a holder, then b lets go of what it held.
+    /// Makes *self share _Rhs's exception: _Rhs gains a holder, then self lets go of what it held.
     /// </summary>
-    internal static unsafe void __ExceptionPtrCopy(std.exception_ptr* b, std.exception_ptr* _Rhs)
+    internal static unsafe void __ExceptionPtrCopy(std.exception_ptr* self, std.exception_ptr* _Rhs)
     {
         if (_Rhs->_Refs != null)
         {
@@ -78,22 +78,22 @@ internal partial class Module1
         }
         int* refs = _Rhs->_Refs;
         IntPtr exception = _Rhs->_Exception;
-        __ExceptionPtrDestroy(b);
-        b->_Refs = refs;
-        b->_Exception = exception;
+        __ExceptionPtrDestroy(self);
+        self->_Refs = refs;
+        self->_Exception = exception;
     }
 
     /// <summary>
-    /// Ends b's hold; the last holder frees the count and the exception's handle. b is empty after.
+    /// Ends self's hold; the last holder frees the count and the exception's handle. self is empty after.
     /// </summary>
-    internal static unsafe void __ExceptionPtrDestroy(std.exception_ptr* b)
+    internal static unsafe void __ExceptionPtrDestroy(std.exception_ptr* self)
     {
-        if (b->_Refs != null && --(*b->_Refs) == 0)
+        if (self->_Refs != null && --(*self->_Refs) == 0)
         {
-            GCHandle.FromIntPtr(b->_Exception).Free();
-            delete(b->_Refs);
+            GCHandle.FromIntPtr(self->_Exception).Free();
+            delete(self->_Refs);
         }
-        b->_Refs = null;
-        b->_Exception = IntPtr.Zero;
+        self->_Refs = null;
+        self->_Exception = IntPtr.Zero;
     }
 }

@@ -108,11 +108,11 @@ internal partial class Module1
     /// <summary>
     /// Counts the handle as one more holder of its object; an empty handle counts nothing.
     /// </summary>
-    internal static unsafe void AddHolder(Handle_Standard_Transient* b)
+    internal static unsafe void AddHolder(Handle_Standard_Transient* self)
     {
-        if (b->@object != null)
+        if (self->@object != null)
         {
-            b->@object->myCount++;
+            self->@object->myCount++;
         }
     }
 
@@ -120,10 +120,10 @@ internal partial class Module1
     /// Ends the handle's hold: the object loses one holder and is freed when none is left. The
     /// handle is empty afterwards.
     /// </summary>
-    internal static unsafe void RemoveHolder(Handle_Standard_Transient* b)
+    internal static unsafe void RemoveHolder(Handle_Standard_Transient* self)
     {
-        Standard_Transient* obj = b->@object;
-        b->@object = null;
+        Standard_Transient* obj = self->@object;
+        self->@object = null;
         if (obj != null && --obj->myCount == 0)
         {
             FreeKernelMemory(obj);
@@ -141,27 +141,27 @@ internal partial class Module1
     /// <summary>
     /// Writes the type's name to the stream.
     /// </summary>
-    internal static unsafe void WriteTypeName(Standard_Type* b, std.gy* s)
+    internal static unsafe void WriteTypeName(Standard_Type* self, std.gy* s)
     {
-        s->writer.Write(new string(b->myName));
+        s->writer.Write(new string(self->myName));
     }
 
     /// <summary>
     /// Frees the string's characters and leaves it empty.
     /// </summary>
-    internal static unsafe void FreeAsciiString(TCollection_AsciiString* b)
+    internal static unsafe void FreeAsciiString(TCollection_AsciiString* self)
     {
-        delete(b->mystring);
-        b->mystring = null;
-        b->mylength = 0;
+        delete(self->mystring);
+        self->mystring = null;
+        self->mylength = 0;
     }
 
     /// <summary>
     /// Empties the sequence, freeing every node and the value it owns.
     /// </summary>
-    internal static unsafe void ClearSequence(TCollection_BaseSequence* b)
+    internal static unsafe void ClearSequence(TCollection_BaseSequence* self)
     {
-        TCollection_SeqNode* node = b->FirstItem;
+        TCollection_SeqNode* node = self->FirstItem;
         while (node != null)
         {
             TCollection_SeqNode* next = node->Next;
@@ -169,15 +169,15 @@ internal partial class Module1
             delete(node);
             node = next;
         }
-        b->FirstItem = null;
-        b->LastItem = null;
-        b->Size = 0;
+        self->FirstItem = null;
+        self->LastItem = null;
+        self->Size = 0;
     }
 
     /// <summary>
     /// Appends a copy of each string of Other, in order, to the sequence.
     /// </summary>
-    internal static unsafe void AppendStringCopies(TColStd_SequenceOfExtendedString* b, TColStd_SequenceOfExtendedString* Other)
+    internal static unsafe void AppendStringCopies(TColStd_SequenceOfExtendedString* self, TColStd_SequenceOfExtendedString* Other)
     {
         for (TCollection_SeqNode* from = Other->seq.FirstItem; from != null; from = from->Next)
         {
@@ -192,43 +192,43 @@ internal partial class Module1
 
             TCollection_SeqNode* node = (TCollection_SeqNode*)@new((ulong)sizeof(TCollection_SeqNode));
             node->Next = null;
-            node->Previous = b->seq.LastItem;
+            node->Previous = self->seq.LastItem;
             node->Value = copy;
-            if (b->seq.LastItem != null)
+            if (self->seq.LastItem != null)
             {
-                b->seq.LastItem->Next = node;
+                self->seq.LastItem->Next = node;
             }
             else
             {
-                b->seq.FirstItem = node;
+                self->seq.FirstItem = node;
             }
-            b->seq.LastItem = node;
-            b->seq.Size++;
+            self->seq.LastItem = node;
+            self->seq.Size++;
         }
     }
 
     /// <summary>
     /// Empties the map, freeing every node; when freeBuckets is true the bucket array goes too.
     /// </summary>
-    internal static unsafe void ClearShapeLabelMap(XCAFDoc_DataMapOfShapeLabel* b, bool freeBuckets)
+    internal static unsafe void ClearShapeLabelMap(XCAFDoc_DataMapOfShapeLabel* self, bool freeBuckets)
     {
-        for (int bucket = 0; b->myData != null && bucket < b->myNbBuckets; bucket++)
+        for (int bucket = 0; self->myData != null && bucket < self->myNbBuckets; bucket++)
         {
-            TCollection_MapNode* node = b->myData[bucket];
+            TCollection_MapNode* node = self->myData[bucket];
             while (node != null)
             {
                 TCollection_MapNode* next = node->myNext;
                 delete(node);
                 node = next;
             }
-            b->myData[bucket] = null;
+            self->myData[bucket] = null;
         }
-        b->mySize = 0;
+        self->mySize = 0;
         if (freeBuckets)
         {
-            delete(b->myData);
-            b->myData = null;
-            b->myNbBuckets = 0;
+            delete(self->myData);
+            self->myData = null;
+            self->myNbBuckets = 0;
         }
     }
 }
