@@ -81,7 +81,7 @@ internal partial class Module1
     {
         // Comparing the two addresses first means IsSame is never asked to compare an object with
         // itself.
-        if ((nint)self == (nint)rhs)
+        if (self == rhs)
         {
             return 0;
         }
@@ -146,7 +146,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe global::std._Fake_proxy_ptr_impl* InitFakeProxy(std._Fake_proxy_ptr_impl* self, std._Fake_allocator* allocator, std._Container_base0* container)
+    internal static unsafe std._Fake_proxy_ptr_impl* InitFakeProxy(std._Fake_proxy_ptr_impl* self, std._Fake_allocator* allocator, std._Container_base0* container)
     {
         return self;
     }
@@ -182,7 +182,7 @@ internal partial class Module1
     /// Default construction leaves the handle empty, so a later release or test for null sees
     /// nothing set.
     /// </summary>
-    internal static unsafe global::Handle_Standard_Transient* InitNullHandle(Handle_Standard_Transient* self)
+    internal static unsafe Handle_Standard_Transient* InitNullHandle(Handle_Standard_Transient* self)
     {
         self->@object = null;
         return self;
@@ -228,7 +228,7 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe global::Handle_MMgt_TShared* InitNullHandle(Handle_MMgt_TShared* self)
+    internal static unsafe Handle_MMgt_TShared* InitNullHandle(Handle_MMgt_TShared* self)
     {
         self->@object = null;
         return self;
@@ -244,7 +244,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe global::Handle_TopoDS_TShape* InitNullHandle(Handle_TopoDS_TShape* self)
+    internal static unsafe Handle_TopoDS_TShape* InitNullHandle(Handle_TopoDS_TShape* self)
     {
         self->@object = null;
         return self;
@@ -1011,9 +1011,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus CreateNormalViewPinBus(CUPF2OrCADXML* self)
     {
-        Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus xmlPinScalar = new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus();
-
-        return xmlPinScalar;
+        return new Cadence_OrCAD_OLB.LibPackageLibPartNormalViewSymbolPinBus();
     }
 
     /// <summary>
