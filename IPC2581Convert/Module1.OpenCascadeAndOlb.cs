@@ -50,9 +50,9 @@ internal partial class Module1
 
         // Degrees become radians before Cos and Sin. For example, 180 gives pi, so cd = -1 and sd
         // is about 0, and (x, y) becomes about (-x, -y).
-        cd = *dAngleInDegree * 3.14159265358979323846 / 180;
+        cd = *dAngleInDegree * System.Math.PI / 180;
         cd = System.Math.Cos(cd);
-        sd = *dAngleInDegree * 3.14159265358979323846 / 180;
+        sd = *dAngleInDegree * System.Math.PI / 180;
         sd = System.Math.Sin(sd);
         *x = (cd * orgx) - (sd * orgy);
         *y = (sd * orgx) + (cd * orgy);
