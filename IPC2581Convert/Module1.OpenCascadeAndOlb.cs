@@ -323,7 +323,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void PrintTypeName(Standard_Type* self, std.gy* s)
+    internal static unsafe void PrintTypeName(Standard_Type* self, std.ostream* s)
     {
         WriteTypeName(self, s);
     }

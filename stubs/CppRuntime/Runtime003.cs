@@ -49,7 +49,7 @@ namespace std
     /// <summary>
     /// An output stream: the writer its text goes to.
     /// </summary>
-    internal struct gy
+    internal struct ostream
     {
         internal System.IO.TextWriter writer;
     }

@@ -141,7 +141,7 @@ internal partial class Module1
     /// <summary>
     /// Writes the type's name to the stream.
     /// </summary>
-    internal static unsafe void WriteTypeName(Standard_Type* self, std.gy* s)
+    internal static unsafe void WriteTypeName(Standard_Type* self, std.ostream* s)
     {
         s->writer.Write(new string(self->myName));
     }
