@@ -3,7 +3,7 @@
 // strings, TopLoc_Location and its item list, XCAFDoc_DataMapOfShapeLabel and gp_XYZ, with the
 // functions AddHolder, RemoveHolder, FreeKernelMemory, WriteTypeName, FreeAsciiString,
 // ClearSequence, AppendStringCopies and ClearShapeLabelMap that the handle copies, releases and
-// destructors of part 003 call. Memory comes from Module1.@new and goes back through delete.
+// destructors of the converter call. Memory comes from Module1.@new and goes back through delete.
 using System;
 
 /// <summary>

@@ -1,7 +1,7 @@
-// Stand-in for the C++ runtime pieces that converter part 003 names: the exception pointer with
-// its copy and destroy routines, the iterator and container bases of the standard library, the
-// fake allocator and proxy of containers without debug links, the output stream that a type
-// prints to, and the placement-new tag of namespace i.
+// Stand-in for the C++ runtime pieces that the converter's OpenCASCADE and OLB functions name:
+// the exception pointer with its copy and destroy routines, the iterator and container bases of
+// the standard library, the fake allocator and proxy of containers without debug links, the
+// output stream that a type prints to, and the placement-new tag of namespace i.
 using System;
 using System.Runtime.InteropServices;
 

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using Xunit;
 
-public unsafe class ConverterPart003Tests
+public unsafe class OlbUpfAndHandleTests
 {
     [Fact]
     public void HandleCopiesShareTheObjectUntilTheLastRelease()
