@@ -156,7 +156,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// cxm, cxn, cxq and cxr all forward to FreeKernelMemory with the same address and behave the same.
+    /// cxm, cxn, cxq and cxr all forward to FreeKernelMemory with the same address and behave the
+    /// same.
     /// </summary>
     internal static unsafe void cxm(void* theAddress)
     {
@@ -189,9 +190,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy assignment for a handle. The pointer is copied before AddHolder runs, so AddHolder acts on the
-    /// newly shared object and not on the earlier one. Every typed handle copy below follows the
-    /// same two steps.
+    /// Copy assignment for a handle. The pointer is copied before AddHolder runs, so AddHolder acts
+    /// on the newly shared object and not on the earlier one. Every typed handle copy below follows
+    /// the same two steps.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Standard_Transient* AssignHandle(Handle_Standard_Transient* self, Handle_Standard_Transient* aTid)
@@ -277,8 +278,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copies the pointer to the first node and then hands the list itself to AddHolder as a base handle.
-    /// This relies on myFirst sitting at the start of the list.
+    /// Copies the pointer to the first node and then hands the list itself to AddHolder as a base
+    /// handle. This relies on myFirst sitting at the start of the list.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe TopLoc_SListOfItemLocation* AssignItemList(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* Other)
@@ -424,8 +425,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copies myNext and then passes the whole location to AddHolder as a base handle, so myNext must sit
-    /// where a handle's pointer does.
+    /// Copies myNext and then passes the whole location to AddHolder as a base handle, so myNext
+    /// must sit where a handle's pointer does.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe TopLoc_Location* AssignLocation(TopLoc_Location* self, TopLoc_Location* Other)
@@ -586,8 +587,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// ClearSequence runs on the target before AppendStringCopies copies from Other. Reversing them would run ClearSequence after the
-    /// copy and so affect the copied contents.
+    /// ClearSequence runs on the target before AppendStringCopies copies from Other. Reversing them
+    /// would run ClearSequence after the copy and so affect the copied contents.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe TColStd_SequenceOfExtendedString* AssignSequence(TColStd_SequenceOfExtendedString* self, TColStd_SequenceOfExtendedString* Other)
@@ -749,7 +750,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// ClearShapeLabelMap is given true here. The flag's effect is decided inside ClearShapeLabelMap.
+    /// ClearShapeLabelMap is given true here. The flag's effect is decided inside
+    /// ClearShapeLabelMap.
     /// </summary>
     internal static unsafe void ReleaseShapeLabelMap(XCAFDoc_DataMapOfShapeLabel* self)
     {

@@ -84,7 +84,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Ends self's hold; the last holder frees the count and the exception's handle. self is empty after.
+    /// Ends self's hold; the last holder frees the count and the exception's handle. self is empty
+    /// after.
     /// </summary>
     internal static unsafe void __ExceptionPtrDestroy(std.exception_ptr* self)
     {

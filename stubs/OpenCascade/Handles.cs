@@ -3,7 +3,8 @@
 // Standard.cs). The typed handles keep that pointer first so they can pass as the base handle.
 
 /// <summary>
-/// The base handle: shares one counted object; AddHolder counts a new holder, RemoveHolder releases it.
+/// The base handle: shares one counted object; AddHolder counts a new holder, RemoveHolder
+/// releases it.
 /// </summary>
 internal unsafe struct Handle_Standard_Transient
 {
