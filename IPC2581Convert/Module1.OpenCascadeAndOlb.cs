@@ -380,12 +380,12 @@ internal partial class Module1
     /// Reinterprets the gp_XYZ as a double pointer, so the caller gets the first coordinate with
     /// the rest following. This relies on the struct holding plain doubles in order.
     /// </summary>
-    internal static unsafe double* cyt(gp_XYZ* self)
+    internal static unsafe double* GetData(gp_XYZ* self)
     {
         return (double*)self;
     }
 
-    internal static unsafe double* cyu(gp_XYZ* self)
+    internal static unsafe double* ChangeData(gp_XYZ* self)
     {
         return (double*)self;
     }
